@@ -63,9 +63,6 @@ namespace MaxAuth
                     if (parsedUrl["protocol"] == "ldaps") {
                         ldapConnection.SessionOptions.SecureSocketLayer = true;
                     }
-                    if (parsedUrl["baseDN"].Length > 0) {
-                        ldapConnection.SessionOptions.DomainName = parsedUrl["baseDN"];
-                    }
                     ldapConnection.AuthType = AuthType.Basic;
                     // Only the "<UserName>" placeholder is substituted; the rest of the bind
                     // template is used verbatim.
@@ -75,7 +72,7 @@ namespace MaxAuth
                     // as allowed after a successful bind as that user.
                     ldapConnection.Bind();
                     OutputUserInfo(ldapConnection, config["users"], config["query"],
-                        options.User, config["email"], config["groups"], config["homeDirectory"]);
+                        options.User, config["email"], config["groups"], config["homeDirectory"], parsedUrl["baseDN"]);
                 }
             } catch (LdapException e) {
                 Console.Error.WriteLine("<Allow>false</Allow><Error>" + e.Message + "</Error>");
@@ -167,14 +164,13 @@ namespace MaxAuth
         }
 
         static void OutputUserInfo(LdapConnection ldapConnection, string usersLdapCollection, string query,
-            string user, string mailAttribute, string groupAttribute, string homeDirectory)
+            string user, string mailAttribute, string groupAttribute, string homeDirectory, string defaultDomain)
         {
             string response = "";
             int numGroups = 0;
-            // This is the path from the LDAP URL, stored by RunOptions; it is appended to the
-            // users container, so "OU=People" with base "DC=x,DC=y" searches
+            // defaultDomain is the path from the LDAP URL, passed in by RunOptions; it is appended
+            // to the users container, so "OU=People" with base "DC=x,DC=y" searches
             // "OU=People,DC=x,DC=y".
-            string defaultDomain = ldapConnection.SessionOptions.DomainName;
             if (usersLdapCollection.Length == 0) {
                 usersLdapCollection = defaultDomain;
             } else if (defaultDomain.Length > 0) {
