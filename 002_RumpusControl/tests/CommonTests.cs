@@ -1,0 +1,152 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace RumpusControl.Tests
+{
+    public class CommonTests
+    {
+        private const string Conf = @"C:\Rumpus\Config\Rumpus.conf";
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static void Call(object form, string name)
+        {
+            form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void SetupAssistantWritesSettingsUsersAndTemplates()
+        {
+            using (Drive drive = new Drive())
+            using (frmRumpusSetup setup = new frmRumpusSetup())
+            {
+                Field<TextBox>(setup, "textFTPRoot").Text = @"C:\Rumpus\FTPRoot\";
+                Field<TextBox>(setup, "txtUsername").Text = "admin";
+                Field<TextBox>(setup, "txtPassword").Text = "secret";
+                Field<CheckBox>(setup, "chkEnableWFM").Checked = true;
+                Field<TextBox>(setup, "txtWebPort").Text = "8080";
+                Call(setup, "btnSetup_Click");
+
+                string[] conf = File.ReadAllLines(drive.Map(Conf));
+                Assert.Contains("RootDirectory \"C:\\Rumpus\\FTPRoot\\\"", conf);
+                Assert.Contains("SuperUser \"admin\"", conf);
+                Assert.Contains("EnableWebServer YES", conf);
+                Assert.Contains("WebServerPort 8080", conf);
+                Assert.Equal(new[] { "ANONYMOUS", "admin" }, new Common().getUsersList());
+                Assert.True(Directory.Exists(drive.Map(@"C:\Rumpus\FTPRoot")));
+                Assert.True(File.Exists(drive.Map(@"C:\Rumpus\WFMTemplates\WFM.html")));
+                Assert.True(File.Exists(drive.Map(@"C:\Rumpus\WFMTemplates\_btn.png")));
+                Assert.Contains("ThumbWidth 120", File.ReadAllLines(drive.Map(@"C:\Rumpus\WFMTemplates\_template.conf")));
+            }
+        }
+
+        [Fact]
+        public void SftpSettingsOkSavesWhatAFreshLoadReads()
+        {
+            using (Drive drive = new Drive())
+            {
+                File.Copy(@"C:\Rumpus\ApplicationFiles\Rumpus.conf", Conf);
+                using (frmSFTPSettings form = new frmSFTPSettings())
+                {
+                    Call(form, "frmSFTPSettings_Load");
+                    Field<CheckBox>(form, "MaintainSFTPTranscripts").Checked = true;
+                    Field<TextBox>(form, "SFTPMaxUsers").Text = "20";
+                    Call(form, "OK_Click");
+                }
+                Common lib = new Common();
+                lib.Prefs_Load();
+                Assert.True(lib.Prefs_GetValue_Bool("SFTPRecordTranscripts"));
+                Assert.Equal("20", lib.Prefs_GetValue_IntStr("SFTPMaxConnects"));
+                Assert.StartsWith("chacha20-poly1305@openssh.com,", lib.Prefs_GetValue_Str("SSHCipherList"));
+                // Written back whole, in the order read.
+                Assert.Equal(File.ReadAllLines(drive.Map(@"C:\Rumpus\ApplicationFiles\Rumpus.conf")).Select(l => l.Split(' ')[0]),
+                             File.ReadAllLines(drive.Map(Conf)).Select(l => l.Split(' ')[0]));
+            }
+        }
+
+        [Fact]
+        public void GeneratedPasswordFollowsLengthAndSpecialSettings()
+        {
+            using (Drive drive = new Drive())
+            {
+                File.Copy(@"C:\Rumpus\ApplicationFiles\Rumpus.conf", Conf);
+                Common lib = new Common();
+                lib.updateConfigFile("PasswdMustBeChars", "12");
+                lib.updateConfigFile("PasswdMustIncSpecial", "YES");
+                string password = RandomPasswordGenerator.Generate().TrimEnd('\0');
+                Assert.Equal(12, password.Length);
+                Assert.Contains(password, c => RandomPasswordGenerator.specialChars.IndexOf(c) >= 0);
+                lib.updateConfigFile("PasswdMustIncSpecial", "NO");
+                Assert.DoesNotContain(RandomPasswordGenerator.Generate(), c => RandomPasswordGenerator.specialChars.IndexOf(c) >= 0);
+            }
+        }
+
+        [Fact]
+        public void SettingsRules()
+        {
+            using (Drive drive = new Drive())
+            {
+                File.Copy(@"C:\Rumpus\ApplicationFiles\Rumpus.conf", Conf);
+                Common lib = new Common();
+                lib.Prefs_Load();
+                lib.Prefs_BeginSave();
+                // Quoted strings: stored in quotes, read back without them, inner quotes kept.
+                lib.Prefs_SetValue_Str("CSPHeader", "default-src 'self' \"x\"");
+                lib.Prefs_SetValue_Bool("EnableWebDAV", true);
+                lib.Prefs_SetValue_IntStr("ZipMaxFiles", "");
+                Assert.False(lib.Prefs_NeedsRestart());
+                lib.Prefs_SetValue_IntStr("SFTPPort", "2222");
+                Assert.True(lib.Prefs_NeedsRestart());
+                lib.Prefs_Save(false);
+                string[] conf = File.ReadAllLines(drive.Map(Conf));
+                Assert.Contains("CSPHeader \"default-src 'self' \"x\"\"", conf);
+                Assert.Contains("EnableWebDAV YES", conf);
+                Assert.Equal("default-src 'self' \"x\"", lib.getConfigStringValue("CSPHeader"));
+
+                // Flags: only YES is true; updateConfigFile writes as given and adds a missing key.
+                lib.updateConfigFile("DropBoxEnabled", "YES");
+                lib.updateConfigFile("NewKey", "\"v\"");
+                Assert.Equal("NewKey \"v\"", File.ReadAllLines(drive.Map(Conf)).Last());
+                lib = new Common();
+                lib.Prefs_Load();
+                Assert.True(lib.Prefs_GetValue_Bool("DropBoxEnabled"));
+                Assert.False(lib.Prefs_GetValue_Bool("EnableFTPS"));
+                Assert.Equal("v", lib.Prefs_GetValue_Str("NewKey"));
+                Assert.Equal("", lib.Prefs_GetValue_IntStr("ZipMaxFiles"));
+
+                // A missing key reads as "", false or 0; a combo index out of range reads as 0.
+                Assert.Equal("", lib.Prefs_GetValue_Str("Missing"));
+                Assert.False(lib.Prefs_GetValue_Bool("Missing"));
+                Assert.Equal(0, lib.Prefs_GetValue_Int("Missing"));
+                Assert.Equal("", lib.getConfigStringValue("Missing"));
+                lib.Prefs_SetValue_Int("RestrictFileUploads", 3);
+                Assert.Equal(0, lib.Prefs_GetValue_Int("RestrictFileUploads", 3));
+            }
+        }
+
+        [Fact]
+        public void TetherLicencesAreRefused()
+        {
+            using (Drive drive = new Drive())
+            {
+                File.Copy(@"C:\Rumpus\ApplicationFiles\Rumpus.conf", Conf);
+                Common lib = new Common();
+                Assert.False(lib.isProVersion());
+                Assert.Equal(1, lib.Tether_SimClients());
+                Assert.Equal(-1, lib.Tether_AddLicense("", "123"));
+                Assert.Equal(-2, lib.Tether_AddLicense("T1", "123"));
+                lib.updateConfigFile("TetherLicenses", "\"T1,T2\"");
+                Assert.Equal(-3, lib.Tether_AddLicense("T1", "123"));
+                lib.Tether_RemoveLicense("T1");
+                Assert.Equal(new[] { "T2" }, lib.getTetherLicenses());
+            }
+        }
+    }
+}
