@@ -809,6 +809,25 @@ namespace RumpusControl
             result += string.Format("<caRequired>{0}</caRequired>\n", Convert.ToInt32(thisDom.cookieConsentRequired));
             result += string.Format("<caAutoDays>{0}</caAutoDays>\n", Convert.ToInt32(thisDom.cookieConsentAutoDays));
             result += string.Format("<caSeparate>{0}</caSeparate>\n", Convert.ToInt32(thisDom.cookieConsentSecondWindow));
+            result += string.Format("<caPrompt>{0}</caPrompt>\n", thisDom.cookieConsentPrompt);
+            result += string.Format("<caMessage>{0}</caMessage>\n", thisDom.cookieConsentMessage);
+            result += string.Format("<caRequiredMessage>{0}</caRequiredMessage>\n", thisDom.cookieConsentRequiredMessage);
+            result += string.Format("<WF_WelcomeTitle>{0}</WF_WelcomeTitle>\n", thisDom.WF_WelcomeTitle);
+            result += string.Format("<WF_WelcomeMess>{0}</WF_WelcomeMess>\n", thisDom.WF_WelcomeMess);
+            result += string.Format("<WF_HeaderMess>{0}</WF_HeaderMess>\n", thisDom.WF_HeaderMess);
+            result += string.Format("<WF_FooterMess>{0}</WF_FooterMess>\n", thisDom.WF_FooterMess);
+            result += string.Format("<MFSHelpWin>{0}</MFSHelpWin>\n", thisDom.MFSHelpWin);
+            result += string.Format("<MFSHelpMac>{0}</MFSHelpMac>\n", thisDom.MFSHelpMac);
+            result += string.Format("<dsMessageTitle>{0}</dsMessageTitle>\n", thisDom.dsMessageTitle);
+            result += string.Format("<dsMessageBody>{0}</dsMessageBody>\n", thisDom.dsMessageBody);
+            result += string.Format("<dsPickupTitle>{0}</dsPickupTitle>\n", thisDom.dsPickupTitle);
+            result += string.Format("<dsPickupPassLabel>{0}</dsPickupPassLabel>\n", thisDom.dsPickupPassLabel);
+            result += string.Format("<dsPickupSubmitLabel>{0}</dsPickupSubmitLabel>\n", thisDom.dsPickupSubmitLabel);
+            result += string.Format("<dsPickupMessage>{0}</dsPickupMessage>\n", thisDom.dsPickupMessage);
+            result += string.Format("<frMessageTitle>{0}</frMessageTitle>\n", thisDom.frMessageTitle);
+            result += string.Format("<frMessageBody>{0}</frMessageBody>\n", thisDom.frMessageBody);
+            result += string.Format("<frGuestHelp>{0}</frGuestHelp>\n", thisDom.frGuestHelp);
+            result += string.Format("<frGuestThanks>{0}</frGuestThanks>\n", thisDom.frGuestThanks);
            
             result += string.Format("<forgottenPasswordNotice>{0}</forgottenPasswordNotice>\n", thisDom.forgottenPasswordNotice);
 
@@ -894,6 +913,16 @@ namespace RumpusControl
                 return (false);
             }
             return (true);
+        }
+
+
+        private string VD_GetStringValue(XDocument doc, string token, string ledef)
+        {
+            if (doc.Root.Element(token) == null)
+            {
+                return (ledef);
+            }
+            return (doc.Root.Element(token).Value);
         }
 
 
@@ -1148,6 +1177,25 @@ namespace RumpusControl
                 {
                     domain.cookieConsentSecondWindow = true;
                 }
+                domain.cookieConsentPrompt = VD_GetStringValue(configXML, "caPrompt", domain.cookieConsentPrompt);
+                domain.cookieConsentMessage = VD_GetStringValue(configXML, "caMessage", domain.cookieConsentMessage);
+                domain.cookieConsentRequiredMessage = VD_GetStringValue(configXML, "caRequiredMessage", domain.cookieConsentRequiredMessage);
+                domain.WF_WelcomeTitle = VD_GetStringValue(configXML, "WF_WelcomeTitle", domain.WF_WelcomeTitle);
+                domain.WF_WelcomeMess = VD_GetStringValue(configXML, "WF_WelcomeMess", domain.WF_WelcomeMess);
+                domain.WF_HeaderMess = VD_GetStringValue(configXML, "WF_HeaderMess", domain.WF_HeaderMess);
+                domain.WF_FooterMess = VD_GetStringValue(configXML, "WF_FooterMess", domain.WF_FooterMess);
+                domain.MFSHelpWin = VD_GetStringValue(configXML, "MFSHelpWin", domain.MFSHelpWin);
+                domain.MFSHelpMac = VD_GetStringValue(configXML, "MFSHelpMac", domain.MFSHelpMac);
+                domain.dsMessageTitle = VD_GetStringValue(configXML, "dsMessageTitle", domain.dsMessageTitle);
+                domain.dsMessageBody = VD_GetStringValue(configXML, "dsMessageBody", domain.dsMessageBody);
+                domain.dsPickupTitle = VD_GetStringValue(configXML, "dsPickupTitle", domain.dsPickupTitle);
+                domain.dsPickupPassLabel = VD_GetStringValue(configXML, "dsPickupPassLabel", domain.dsPickupPassLabel);
+                domain.dsPickupSubmitLabel = VD_GetStringValue(configXML, "dsPickupSubmitLabel", domain.dsPickupSubmitLabel);
+                domain.dsPickupMessage = VD_GetStringValue(configXML, "dsPickupMessage", domain.dsPickupMessage);
+                domain.frMessageTitle = VD_GetStringValue(configXML, "frMessageTitle", domain.frMessageTitle);
+                domain.frMessageBody = VD_GetStringValue(configXML, "frMessageBody", domain.frMessageBody);
+                domain.frGuestHelp = VD_GetStringValue(configXML, "frGuestHelp", domain.frGuestHelp);
+                domain.frGuestThanks = VD_GetStringValue(configXML, "frGuestThanks", domain.frGuestThanks);
                 if (int.Parse(configXML.Root.Element("dsAllowPasswords").Value) == 0)
                 {
                     domain.dsAllowPasswords = false;
