@@ -190,7 +190,7 @@ namespace RumpusControl
 			{
 				idx = 0;
 			}
-			labelPortsText.Text = cLib.GetPortsDesc(true, cLib.Prefs_GetValue_Bool("EnableHTTPS"), cLib.Prefs_GetValue_Bool("ImplicitFTPSPort"), cLib.Prefs_GetValue_Int("HTTPSPort"), cLib.Prefs_GetValue_Int("ImplicitFTPSPort"));
+			labelPortsText.Text = cLib.GetPortsDesc(true, cLib.Prefs_GetValue_Bool("EnableHTTPS"), cLib.Prefs_GetValue_Bool("EnableImplicitFTPS"), cLib.Prefs_GetValue_Int("HTTPSPort"), cLib.Prefs_GetValue_Int("ImplicitFTPSPort"));
 			cboAddressServe.SelectedIndex = idx;
 			textExternalIP.Text = cLib.Prefs_GetValue_Str("PassiveModeAddress");
 			textExternalServerName.Text = cLib.Prefs_GetValue_Str("DefaultWebHost");

@@ -148,11 +148,12 @@ namespace RumpusControl
 
             string FName = CONFIG_PATH+"\\ApplicationFiles\\ssh-keygen.exe ";
 
-            // -N "" gives an empty passphrase, -q suppresses ssh-keygen output, and -b 3072 sets
-            // the RSA key size in bits.
-            string RSAParms = "-t rsa -f C:\\Rumpus\\ApplicationFiles\\ssh_host_rsa_key -q -N \"\" -b 3072";
-            string ECDSAParms = "-t ecdsa -f C:\\Rumpus\\ApplicationFiles\\ssh_host_ecdsa_key -q -N \"\"";
-            string ED25519Parms = "-t ed25519 -f C:\\Rumpus\\ApplicationFiles\\ssh_host_ed25519_key -q -N \"\"";
+            // The key paths are quoted so their backslashes survive the argument parsing. -N ""
+            // gives an empty passphrase, -q suppresses ssh-keygen output, and -b 3072 sets the RSA
+            // key size in bits.
+            string RSAParms = "-t rsa -f \"C:\\Rumpus\\ApplicationFiles\\ssh_host_rsa_key\" -q -N \"\" -b 3072";
+            string ECDSAParms = "-t ecdsa -f \"C:\\Rumpus\\ApplicationFiles\\ssh_host_ecdsa_key\" -q -N \"\"";
+            string ED25519Parms = "-t ed25519 -f \"C:\\Rumpus\\ApplicationFiles\\ssh_host_ed25519_key\" -q -N \"\"";
 
             System.Diagnostics.ProcessStartInfo startInfo =
     new System.Diagnostics.ProcessStartInfo();

@@ -989,9 +989,8 @@ namespace RumpusControl
         {
             // Move the field entries down.
             int curr = fieldList.SelectedIndex;
-            // When there is no selection, curr is -1, which passes this test, and the swap then
-            // indexes storedFields[-1].
-            if (curr < (numFields - 1))
+            // Nothing happens for the last entry or when there is no selection (index -1).
+            if (curr >= 0 && curr < (numFields - 1))
             {
                 // Swap the entries.
                 String temp = storedFields[curr];
