@@ -353,7 +353,7 @@ namespace RumpusControl
         /// </summary>
         public List<string> getTetherLicenses()
         {
-            return new List<string>(getConfigStringValue("TetherLicenses").Split(','));
+            return new List<string>(getConfigStringValue("TetherLicenses").Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries));
         }
 
         /// <summary>
@@ -385,15 +385,7 @@ namespace RumpusControl
         /// </summary>
         public int Tether_SimClients()
         {
-            int count = 0;
-            foreach (string license in getTetherLicenses())
-            {
-                if (license != "")
-                {
-                    count++;
-                }
-            }
-            return Math.Max(1, count);
+            return Math.Max(1, getTetherLicenses().Count);
         }
 
         private string GetRaw(string key)
