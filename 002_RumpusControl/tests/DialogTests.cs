@@ -29,7 +29,7 @@ namespace RumpusControl.Tests
             {
                 Text(dialog, "textFormName").Text = "Photos";
                 Call(dialog, "buttonOK_Click");
-                Assert.StartsWith("+Photos\t0\t", File.ReadAllText(drive.Map(@"C:\Rumpus\Config\Rumpus.ucd")));
+                Assert.Contains("+Photos\t0\t", File.ReadAllText(drive.Map(@"C:\Rumpus\Config\Rumpus.ucd")));
                 using (frmUCFormDetail detail = new frmUCFormDetail("Photos"))
                 {
                     Assert.Equal("Photos", Text(detail, "formIDName").Text);

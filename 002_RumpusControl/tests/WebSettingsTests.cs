@@ -1,0 +1,88 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace RumpusControl.Tests
+{
+    public class WebSettingsTests
+    {
+        private static object Call(frmWebSettings form, string method, params object[] args)
+        {
+            return typeof(frmWebSettings).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+        }
+
+        private static T Field<T>(frmWebSettings form, string name)
+        {
+            return (T)typeof(frmWebSettings).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        private static frmWebSettings Open(Drive drive)
+        {
+            frmWebSettings form = new frmWebSettings();
+            Call(form, "frmWebSettings_Load", form, EventArgs.Empty);
+            return form;
+        }
+
+        [Fact]
+        public void ChangeSavedInTheChosenDomainFile()
+        {
+            using (Drive drive = new Drive())
+            {
+                VirtualDomains vd = new VirtualDomains();
+                VirtualDomains.DomainRec second = vd.VD_SetDefault(false);
+                second.domainName = "Second";
+                second.templatesPath = @"C:\Rumpus\WFMTemplates\Second\";
+                second.basketCanMove = true;
+                vd.VD_SaveDomain(second);
+                using (frmWebSettings form = Open(drive))
+                {
+                    ComboBox domains = Field<ComboBox>(form, "cboDomains");
+                    Assert.Equal(new[] { "Default", "Second" }, domains.Items.Cast<string>());
+                    domains.SelectedIndex = 1;
+                    Field<TextBox>(form, "textHeaderBack1").Text = "#123456";
+                    // A message dialog saves its text straight to the domain file meanwhile.
+                    second.WF_HeaderMess = "Welcome";
+                    vd.VD_SaveDomain(second);
+                    Call(form, "buttonSave_Click", form, EventArgs.Empty);
+                }
+                string saved = File.ReadAllText(drive.Map(@"C:\Rumpus\Config\Second.domain"));
+                Assert.Contains("<layoutHeaderBGColor1>#123456</layoutHeaderBGColor1>", saved);
+                Assert.Contains("<WF_HeaderMess>Welcome</WF_HeaderMess>", saved);
+                Assert.Contains("<basketCanMoveFiles>1</basketCanMoveFiles>", saved);
+                Assert.DoesNotContain("#123456", File.ReadAllText(drive.Map(@"C:\Rumpus\Config\Default.domain")));
+            }
+        }
+
+        [Fact]
+        public void ActionListAndIndexMaps()
+        {
+            using (Drive drive = new Drive())
+            using (frmWebSettings form = Open(drive))
+            {
+                // The Default domain's file menu: Rename File, Delete File, Preview.
+                Call(form, "pbAdd_Click", form, EventArgs.Empty);
+                Call(form, "pbUp_Click", form, EventArgs.Empty);
+                VirtualDomains.DomainRec domain = Field<VirtualDomains.DomainRec>(form, "currentDomain");
+                Assert.Equal(new[] { "Rename File", "Delete File", "New Action", "Preview", "" }, domain.fileActionLabel.Take(5));
+                Call(form, "pbDelete_Click", form, EventArgs.Empty);
+                Assert.Equal(new[] { VirtualDomains.ACT_LINK_RENAME_FILE, VirtualDomains.ACT_LINK_DELETE_FILE, VirtualDomains.ACT_LINK_IMAGE_PREVIEW, 0 }, domain.fileActionTask.Take(4));
+                Assert.Equal("Rename Folder", domain.foldActionLabel[0]);
+
+                for (int i = 0; i < 15; i++)
+                {
+                    Assert.Equal(i, Call(form, "FileMainAct_ActionToIndex", Call(form, "FileMainAct_IndexToAction", i)));
+                }
+                for (int i = 0; i < 8; i++)
+                {
+                    Assert.Equal(i, Call(form, "FoldMainAct_ActionToIndex", Call(form, "FoldMainAct_IndexToAction", i)));
+                }
+                Assert.Equal(VirtualDomains.ACT_LINK_ACTION_MENU, Call(form, "FileMainAct_IndexToAction", 0));
+                Assert.Equal(VirtualDomains.ACT_LINK_DOWNL_PROGRESS, Call(form, "FileMainAct_IndexToAction", 3));
+                Assert.Equal(0, Call(form, "FoldMainAct_ActionToIndex", VirtualDomains.ACT_LINK_NEW_WINDOW));
+            }
+        }
+    }
+}
