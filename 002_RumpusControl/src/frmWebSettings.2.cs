@@ -408,6 +408,9 @@ namespace RumpusControl
             this.dsExpDef = this.currentDomain.dsExpDef;
             this.dsExpMax = this.currentDomain.dsExpMax;
             this.dsExpMin = this.currentDomain.dsExpMin;
+            this.bMoveBaskets = this.currentDomain.basketCanMove;
+            this.bDropShipBasket = this.currentDomain.basketCanDropShip;
+            this.bDownloadBasket = this.currentDomain.basketCanDownload;
             // The file stores the day count, or 999 for Never and 0 for On Pickup. This maps it to
             // the combo order; 28 days, for example, is index 8. Any unlisted count shows as
             // Never.
