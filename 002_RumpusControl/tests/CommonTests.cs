@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -146,6 +147,38 @@ namespace RumpusControl.Tests
                 Assert.Equal(-3, lib.Tether_AddLicense("T1", "123"));
                 lib.Tether_RemoveLicense("T1");
                 Assert.Equal(new[] { "T2" }, lib.getTetherLicenses());
+            }
+        }
+
+        [Fact]
+        public void ServerReplyIsCutAndNoServerGivesNonZero()
+        {
+            using (Drive drive = new Drive())
+            {
+                File.Copy(drive.Map(@"C:\Rumpus\ApplicationFiles\Rumpus.conf"), drive.Map(Conf));
+                Common cLib = new Common();
+                string reply = "unchanged";
+                Process server = Process.Start(new ProcessStartInfo("mono", "RumpusServer.exe")
+                    { UseShellExecute = false, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory });
+                try
+                {
+                    for (int i = 0; i < 50 && !File.Exists(drive.Map(@"C:\Rumpus\Config\Rumpus.procid")); i++)
+                    {
+                        System.Threading.Thread.Sleep(200);
+                    }
+                    Assert.Equal(0, cLib.RCTL_Command("tetherstats", ref reply, 256));
+                    Assert.Equal("0", reply);
+                    Assert.Equal(0, cLib.RCTL_Command("reloadprefs", ref reply, 1));
+                    Assert.Equal(1, reply.Length);
+                }
+                finally
+                {
+                    server.Kill();
+                    server.WaitForExit();
+                }
+                reply = "unchanged";
+                Assert.NotEqual(0, cLib.RCTL_Command("tetherstats", ref reply, 256));
+                Assert.Equal("unchanged", reply);
             }
         }
     }
