@@ -902,6 +902,17 @@ namespace RumpusControl
         }
 
 
+        //===================================================================
+        //  VD_LoadDomain    ->   Load Domain from its Domain File
+
+        public DomainRec VD_LoadDomain(string domainName)
+        {
+            // Wrapped in one root element and with bare ampersands escaped, as the windows read it.
+            string buffer = System.IO.File.ReadAllText(CONFIG_PATH + "\\Config\\" + domainName + ".domain");
+            return VD_LoadDomainFromBuffer(("<rumpusxml>" + buffer + "</rumpusxml>").Replace("&", "&amp;"));
+        }
+
+
         private bool VD_GetBoolValue(XDocument doc, string token, bool ledef)
         {
             if (doc.Root.Element(token) == null)

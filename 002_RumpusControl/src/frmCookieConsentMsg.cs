@@ -1,15 +1,10 @@
 using System;
 using System.Windows.Forms;
-using System.IO;
 
 namespace RumpusControl
 {
     public partial class frmCookieConsentMsg : Form
     {
-        /// <summary>
-        /// The domain file is CONFIG_PATH\Config\&lt;domainName&gt;.domain, as in frmBasketOptions.
-        /// </summary>
-        public string CONFIG_PATH = "C:\\Rumpus";
         public string domainName = "";
 
         public frmCookieConsentMsg()
@@ -17,17 +12,9 @@ namespace RumpusControl
             InitializeComponent();
         }
 
-        private VirtualDomains.DomainRec loadDomain(VirtualDomains vd)
-        {
-            string file2Buf = File.ReadAllText(CONFIG_PATH + "\\Config\\" + domainName + ".domain");
-            file2Buf = "<rumpusxml>" + file2Buf + "</rumpusxml>";
-            file2Buf = file2Buf.Replace("&", "&amp;");
-            return vd.VD_LoadDomainFromBuffer(file2Buf);
-        }
-
         private void frmCookieConsentMsg_Load(object sender, EventArgs e)
         {
-            VirtualDomains.DomainRec domRec = loadDomain(new VirtualDomains());
+            VirtualDomains.DomainRec domRec = new VirtualDomains().VD_LoadDomain(domainName);
 
             textPrompt.Text = domRec.cookieConsentPrompt;
             textMessage.Text = domRec.cookieConsentMessage;
@@ -38,7 +25,7 @@ namespace RumpusControl
         {
             VirtualDomains vd = new VirtualDomains();
             // The file is reread so the settings not shown here keep their stored values.
-            VirtualDomains.DomainRec domRec = loadDomain(vd);
+            VirtualDomains.DomainRec domRec = vd.VD_LoadDomain(domainName);
 
             domRec.cookieConsentPrompt = textPrompt.Text;
             domRec.cookieConsentMessage = textMessage.Text;

@@ -1,33 +1,19 @@
 using System;
 using System.Windows.Forms;
-using System.IO;
 
 namespace RumpusControl
 {
     public partial class frmUploadHelp : Form
     {
-        /// <summary>
-        /// The caller names no domain, so the help texts are those of the default domain,
-        /// CONFIG_PATH\Config\Default.domain.
-        /// </summary>
-        public string CONFIG_PATH = "C:\\Rumpus";
-
+        // The caller names no domain, so the help texts are those of the default domain.
         public frmUploadHelp()
         {
             InitializeComponent();
         }
 
-        private VirtualDomains.DomainRec loadDomain(VirtualDomains vd)
-        {
-            string file2Buf = File.ReadAllText(CONFIG_PATH + "\\Config\\Default.domain");
-            file2Buf = "<rumpusxml>" + file2Buf + "</rumpusxml>";
-            file2Buf = file2Buf.Replace("&", "&amp;");
-            return vd.VD_LoadDomainFromBuffer(file2Buf);
-        }
-
         private void frmUploadHelp_Load(object sender, EventArgs e)
         {
-            VirtualDomains.DomainRec domRec = loadDomain(new VirtualDomains());
+            VirtualDomains.DomainRec domRec = new VirtualDomains().VD_LoadDomain("Default");
 
             textHelpWin.Text = domRec.MFSHelpWin;
             textHelpMac.Text = domRec.MFSHelpMac;
@@ -37,7 +23,7 @@ namespace RumpusControl
         {
             VirtualDomains vd = new VirtualDomains();
             // The file is reread so the settings not shown here keep their stored values.
-            VirtualDomains.DomainRec domRec = loadDomain(vd);
+            VirtualDomains.DomainRec domRec = vd.VD_LoadDomain("Default");
 
             domRec.MFSHelpWin = textHelpWin.Text;
             domRec.MFSHelpMac = textHelpMac.Text;
