@@ -335,30 +335,27 @@ namespace RumpusControl
             }
         }
 
+        private static void swap<T>(T[] items, int a, int b)
+        {
+            T item = items[a];
+            items[a] = items[b];
+            items[b] = item;
+        }
+
         private void swapActionSlots(int a, int b)
         {
             bool toolbar = (cboFAAllOther.SelectedIndex == ACTION_MENU_ICONS);
             if (toolbar || ActType_Displayed == ActType_Files)
             {
-                int task = currentDomain.fileActionTask[a], icon = currentDomain.fileActionIcon[a];
-                string label = currentDomain.fileActionLabel[a];
-                currentDomain.fileActionTask[a] = currentDomain.fileActionTask[b];
-                currentDomain.fileActionIcon[a] = currentDomain.fileActionIcon[b];
-                currentDomain.fileActionLabel[a] = currentDomain.fileActionLabel[b];
-                currentDomain.fileActionTask[b] = task;
-                currentDomain.fileActionIcon[b] = icon;
-                currentDomain.fileActionLabel[b] = label;
+                swap(currentDomain.fileActionTask, a, b);
+                swap(currentDomain.fileActionIcon, a, b);
+                swap(currentDomain.fileActionLabel, a, b);
             }
             if (toolbar || ActType_Displayed == ActType_Folders)
             {
-                int task = currentDomain.foldActionTask[a], icon = currentDomain.foldActionIcon[a];
-                string label = currentDomain.foldActionLabel[a];
-                currentDomain.foldActionTask[a] = currentDomain.foldActionTask[b];
-                currentDomain.foldActionIcon[a] = currentDomain.foldActionIcon[b];
-                currentDomain.foldActionLabel[a] = currentDomain.foldActionLabel[b];
-                currentDomain.foldActionTask[b] = task;
-                currentDomain.foldActionIcon[b] = icon;
-                currentDomain.foldActionLabel[b] = label;
+                swap(currentDomain.foldActionTask, a, b);
+                swap(currentDomain.foldActionIcon, a, b);
+                swap(currentDomain.foldActionLabel, a, b);
             }
         }
 
