@@ -29,6 +29,8 @@ namespace RumpusControl
         private List<string> prefNames = new List<string>();
         private Dictionary<string, string> prefValues = new Dictionary<string, string>();
         private Dictionary<string, string> savedValues = null;
+        // The values as Prefs_Load read them, so Prefs_Save can tell which ones were changed.
+        private Dictionary<string, string> loadedValues = new Dictionary<string, string>();
 
         public void Prefs_Load()
         {
@@ -43,6 +45,7 @@ namespace RumpusControl
                     prefValues[name] = value;
                 }
             }
+            loadedValues = new Dictionary<string, string>(prefValues);
         }
 
         public string Prefs_GetValue_Str(string key)
@@ -107,17 +110,20 @@ namespace RumpusControl
         }
 
         /// <summary>
-        /// Writes every loaded setting back, in the order read. With notifyServer the running
+        /// Writes the settings whose values were changed since Prefs_Load onto the file as it
+        /// stands now, so what another window wrote meanwhile stays. With notifyServer the running
         /// server is asked to reload them; no server running is not an error.
         /// </summary>
         public void Prefs_Save(bool notifyServer)
         {
-            List<string> lines = new List<string>();
             foreach (string name in prefNames)
             {
-                lines.Add(name + " " + prefValues[name]);
+                string loaded;
+                if (!loadedValues.TryGetValue(name, out loaded) || loaded != prefValues[name])
+                {
+                    updateConfigFile(name, prefValues[name]);
+                }
             }
-            WriteLines(ConfFile, lines);
             if (notifyServer)
             {
                 string reply = "";
