@@ -387,11 +387,12 @@ namespace RumpusControl
         }
 
         /// <summary>
-        /// One client per stored licence, and 1 while none is stored.
+        /// One client while no Tether licence has been validated. No code can be validated here,
+        /// so a serial listed in TetherLicenses by hand adds none.
         /// </summary>
         public int Tether_SimClients()
         {
-            return Math.Max(1, getTetherLicenses().Count);
+            return 1;
         }
 
         private string GetRaw(string key)

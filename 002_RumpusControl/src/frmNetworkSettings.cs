@@ -607,6 +607,7 @@ namespace RumpusControl
 				{
 					System.Windows.Forms.MessageBox.Show("The ability to authenticate users via Active Directory is a feature of Rumpus Professional only. Please contact Wellelin development to find out about upgrading this Rumpus Standard license to Rumpus Pro.", "Rumpus Pro Required", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					cLib.updateConfigFile("EnableOpenDirectoryAuth", "NO");
+					chkEnableAD.Checked = false;
 					return;
 				}
 				cLib.updateConfigFile("EnableOpenDirectoryAuth", "YES");

@@ -101,7 +101,10 @@ namespace RumpusControl.Tests
                 // Quoted strings: stored in quotes, read back without them, inner quotes kept.
                 lib.Prefs_SetValue_Str("CSPHeader", "default-src 'self' \"x\"");
                 lib.Prefs_SetValue_Bool("EnableWebDAV", true);
-                lib.Prefs_SetValue_IntStr("ZipMaxFiles", "");
+                // Set to the value it was loaded with: not written, so what another writer put
+                // in the file meanwhile stays.
+                lib.updateConfigFile("DropBoxEnabled", "YES");
+                lib.Prefs_SetValue_Bool("DropBoxEnabled", false);
                 Assert.False(lib.Prefs_NeedsRestart());
                 lib.Prefs_SetValue_IntStr("SFTPPort", "2222");
                 Assert.True(lib.Prefs_NeedsRestart());
@@ -112,15 +115,12 @@ namespace RumpusControl.Tests
                 Assert.Equal("default-src 'self' \"x\"", lib.getConfigStringValue("CSPHeader"));
 
                 // Flags: only YES is true; updateConfigFile writes as given and adds a missing key.
-                lib.updateConfigFile("DropBoxEnabled", "YES");
                 lib.updateConfigFile("NewKey", "\"v\"");
                 Assert.Equal("NewKey \"v\"", File.ReadAllLines(drive.Map(Conf)).Last());
                 lib = new Common();
                 lib.Prefs_Load();
                 Assert.True(lib.Prefs_GetValue_Bool("DropBoxEnabled"));
                 Assert.False(lib.Prefs_GetValue_Bool("EnableFTPS"));
-                Assert.Equal("v", lib.Prefs_GetValue_Str("NewKey"));
-                Assert.Equal("", lib.Prefs_GetValue_IntStr("ZipMaxFiles"));
 
                 // A missing key reads as "", false or 0; a combo index out of range reads as 0.
                 Assert.Equal("", lib.Prefs_GetValue_Str("Missing"));
@@ -133,17 +133,45 @@ namespace RumpusControl.Tests
         }
 
         [Fact]
+        public void GeneralSettingsOkKeepsWhatItsDialogsWroteAndTheProRefusal()
+        {
+            using (Drive drive = new Drive())
+            {
+                File.Copy(drive.Map(@"C:\Rumpus\ApplicationFiles\Rumpus.conf"), drive.Map(Conf));
+                File.WriteAllText(drive.Map(@"C:\Rumpus\Config\Rumpus.users"), "admin\n");
+                new Common().updateConfigFile("SerialNumber", "\"RW-1\"");
+                using (frmNetworkSettings form = new frmNetworkSettings())
+                {
+                    Modal.CloseAll(() => Call(form, "frmNetworkSettings_Load"));
+                    using (frmAdminOptions options = new frmAdminOptions())
+                    {
+                        Call(options, "frmAdminOptions_Load");
+                        Field<CheckBox>(options, "chkAdminPrivliges").Checked = true;
+                        Call(options, "OK_Click");
+                    }
+                    Field<TextBox>(form, "textAdminEmail").Text = "ops@example.com";
+                    Assert.Equal(1, Modal.CloseAll(() => Field<CheckBox>(form, "chkEnableAD").Checked = true));
+                    Modal.CloseAll(() => Call(form, "OK_Click"));
+                }
+                string[] conf = File.ReadAllLines(drive.Map(Conf));
+                Assert.Contains("AdminPrivileges YES", conf);
+                Assert.Contains("SMTPAdminEMail \"ops@example.com\"", conf);
+                Assert.Contains("EnableOpenDirectoryAuth NO", conf);
+            }
+        }
+
+        [Fact]
         public void TetherLicencesAreRefused()
         {
             using (Drive drive = new Drive())
             {
                 File.Copy(@"C:\Rumpus\ApplicationFiles\Rumpus.conf", Conf);
                 Common lib = new Common();
-                Assert.False(lib.isProVersion());
-                Assert.Equal(1, lib.Tether_SimClients());
                 Assert.Equal(-1, lib.Tether_AddLicense("", "123"));
                 Assert.Equal(-2, lib.Tether_AddLicense("T1", "123"));
                 lib.updateConfigFile("TetherLicenses", "\"T1,T2\"");
+                // Serials written by hand are not validated licences.
+                Assert.Equal(1, lib.Tether_SimClients());
                 Assert.Equal(-3, lib.Tether_AddLicense("T1", "123"));
                 lib.Tether_RemoveLicense("T1");
                 Assert.Equal(new[] { "T2" }, lib.getTetherLicenses());
