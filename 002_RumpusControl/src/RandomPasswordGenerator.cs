@@ -79,17 +79,11 @@ namespace RumpusControl
 		#region PrivateMethod
 		private static String GeneratePassword(int passwordLength, String passwordCharacters)
 		{
-			Common cm = new Common();
-			string sSpecChr = cm.getConfigStringValue("PasswdMustIncSpecial");
-		    // A length of 0 passes this check, but random.Next(0) then returns 0 and the writes to
-		    // index 0 overwrite the '\0' slot.
-		    if (passwordLength < 0)
+		    if (passwordLength <= 0)
 			throw new ArgumentOutOfRangeException("Password Length");
 		    if (String.IsNullOrEmpty(passwordCharacters))
 				throw new ArgumentOutOfRangeException("Password Characters");
-		    // One extra slot holds the trailing '\0'. new String keeps it, so the returned string
-		    // is passwordLength+1 characters long.
-		    char[] allValidChars = new char[passwordLength+1];
+		    char[] allValidChars = new char[passwordLength];
 		    Random random = GetRandom();
 		    //Lets always generate a password that has 1 lowercase char, 1 uppercase char and 1 number.
 		    int nextIndex = 0;
@@ -97,10 +91,7 @@ namespace RumpusControl
 		    //Fill from position
 		    for (nextIndex = 0; nextIndex < passwordLength; nextIndex++)
 		    {
-				// Every position starts as a letter or digit from allValidChars, whatever
-				// passwordCharacters was passed, so the character set only decides the length path
-				// taken by Generate().
-				allValidChars[nextIndex] = RandomPasswordGenerator.allValidChars[random.Next(RandomPasswordGenerator.allValidChars.Length)];
+				allValidChars[nextIndex] = passwordCharacters[random.Next(passwordCharacters.Length)];
 		    }
 
 		    //Randomly put a lowercase char
@@ -121,9 +112,8 @@ namespace RumpusControl
 		    //Randomly put a number
 		    allValidChars[nextIndex] = numChars[random.Next(numChars.Length)];
 
-			// The configuration is read again here, so a special character is placed whenever it
-			// says "YES", even for overloads called with an alphanumeric set.
-			if (sSpecChr == "YES")
+			// A special character is placed when the set passed holds one.
+			if (passwordCharacters.IndexOfAny(specialChars.ToCharArray()) >= 0)
 			{
 				// The special character takes the slot after the digit, so with length 8 the four
 				// forced characters sit at four different positions.
@@ -133,9 +123,6 @@ namespace RumpusControl
 				allValidChars[nextIndex] = specialChars[random.Next(specialChars.Length)];
 
 			}
-		    //Null terminated string
-		    allValidChars[passwordLength] = '\0';
-
 		    return new String(allValidChars);
 		}
 

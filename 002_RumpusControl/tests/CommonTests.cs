@@ -81,11 +81,13 @@ namespace RumpusControl.Tests
                 Common lib = new Common();
                 lib.updateConfigFile("PasswdMustBeChars", "12");
                 lib.updateConfigFile("PasswdMustIncSpecial", "YES");
-                string password = RandomPasswordGenerator.Generate().TrimEnd('\0');
+                string password = RandomPasswordGenerator.Generate();
                 Assert.Equal(12, password.Length);
                 Assert.Contains(password, c => RandomPasswordGenerator.specialChars.IndexOf(c) >= 0);
                 lib.updateConfigFile("PasswdMustIncSpecial", "NO");
                 Assert.DoesNotContain(RandomPasswordGenerator.Generate(), c => RandomPasswordGenerator.specialChars.IndexOf(c) >= 0);
+                // The set passed decides, not the setting.
+                Assert.Contains(RandomPasswordGenerator.Generate(10, RandomPasswordGenerator.PASSWORD_CHARS_ALL), c => RandomPasswordGenerator.specialChars.IndexOf(c) >= 0);
             }
         }
 
