@@ -211,9 +211,10 @@ namespace MaxAuth
             if (entry.Attributes.Contains(groupAttribute)) {
                 foreach (string g in entry.Attributes[groupAttribute].GetValues(typeof(string))) {
                     // Keeps only the value of the first RDN, e.g. "CN=Sales,OU=Groups,DC=x" gives
-                    // "Sales". A value with no '=' in its first part makes index 1 throw, which
-                    // surfaces through the generic catch in RunOptions.
-                    string cn = g.Split(new char[] { ',' }, 2)[0].Split(new char[] { '=' }, 2)[1];
+                    // "Sales". A value with no '=' in its first part (gidNumber, description) is
+                    // used as it stands.
+                    string[] rdn = g.Split(new char[] { ',' }, 2)[0].Split(new char[] { '=' }, 2);
+                    string cn = rdn.Length > 1 ? rdn[1] : g;
                     // The opening tag is written only once a group is found, so a user with no
                     // groups gets no Groups element at all.
                     if (numGroups == 0) {

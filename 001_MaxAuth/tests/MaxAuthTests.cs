@@ -62,11 +62,11 @@ namespace MaxAuth.Tests
         }
 
         /// <summary>Writes the seven-line LDAP.txt, as frmNetworkSettings does, and gives its path.</summary>
-        public string Config(string url = null, string query = "(uid=<UserName>)")
+        public string Config(string url = null, string query = "(uid=<UserName>)", string groups = "seeAlso")
         {
             string path = Path.Combine(Dir, Guid.NewGuid() + ".txt");
             File.WriteAllText(path, string.Join("\r\n", url ?? "ldap://127.0.0.1:" + Port + "/dc=example,dc=com",
-                "uid=<UserName>,ou=People,dc=example,dc=com", "ou=People", query, "mail", "seeAlso", "homeDirectory"));
+                "uid=<UserName>,ou=People,dc=example,dc=com", "ou=People", query, "mail", groups, "homeDirectory"));
             return path;
         }
 
@@ -112,13 +112,15 @@ namespace MaxAuth.Tests
             this.ldap = ldap;
         }
 
-        [Fact]
-        public void GoodLoginPrintsMailHomeFolderAndGroups()
+        [Theory]
+        [InlineData("seeAlso", "Sales,Staff")]
+        [InlineData("gidNumber", "1000")]
+        public void GoodLoginPrintsMailHomeFolderAndGroups(string groupAttribute, string groups)
         {
-            var (code, output, error) = Slapd.MaxAuth("-c", ldap.Config(), "-u", "alice", "-p", "secret");
+            var (code, output, error) = Slapd.MaxAuth("-c", ldap.Config(groups: groupAttribute), "-u", "alice", "-p", "secret");
             Assert.Equal("", error);
             Assert.Equal("<Allow>true</Allow><EMail>alice@example.com</EMail><HomeF>/home/alice</HomeF>"
-                + "<Groups>Sales,Staff</Groups>" + Environment.NewLine, output);
+                + "<Groups>" + groups + "</Groups>" + Environment.NewLine, output);
             Assert.Equal(0, code);
         }
 
