@@ -377,12 +377,12 @@ namespace RumpusControl
 			textDBAccessKeyword.Text = "DropBox";
 			textDBAccessKeyword.Text = cLib.getConfigStringValue("DropBoxAccessURL");
 			textDestFolder.Text = cLib.getConfigStringValue("DropBoxDestFolder");
-			// FindString matches the first item that starts with the stored name, ignoring case.
+			// FindStringExact matches the item that is the stored name, ignoring case.
 			// It returns -1 when nothing matches, which leaves the box without a selection. The
 			// items must already be added, so this runs after the lists are filled in Load.
-			cboUCForms.SelectedIndex = cboUCForms.FindString(cLib.getConfigStringValue("DropBoxUCForm"));
-			cboEventNotice1.SelectedIndex = cboEventNotice1.FindString(cLib.getConfigStringValue("DropBoxEventNotice1"));
-			cboEventNotice2.SelectedIndex = cboEventNotice2.FindString(cLib.getConfigStringValue("DropBoxEventNotice2"));
+			cboUCForms.SelectedIndex = cboUCForms.FindStringExact(cLib.getConfigStringValue("DropBoxUCForm"));
+			cboEventNotice1.SelectedIndex = cboEventNotice1.FindStringExact(cLib.getConfigStringValue("DropBoxEventNotice1"));
+			cboEventNotice2.SelectedIndex = cboEventNotice2.FindStringExact(cLib.getConfigStringValue("DropBoxEventNotice2"));
 			if (cLib.getConfigStringValue("DropBoxRequireFiles") == "YES")
 			{
 				cbRequireFiles.Checked = true;
