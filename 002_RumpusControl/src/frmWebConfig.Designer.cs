@@ -271,6 +271,7 @@ namespace RumpusControl
             this.cbEnablePublicAccessFolder.Text = "Enable Public Folder";
             this.cbEnablePublicAccessFolder.UseVisualStyleBackColor = true;
             this.cbEnablePublicAccessFolder.CheckedChanged += new System.EventHandler(this.cbEnablePublicAccessFolder_CheckedChanged);
+            this.cbEnablePublicAccessFolder.CheckedChanged += new System.EventHandler(this.setFieldStates);
             // 
             // labelPublicKeyword
             // 
@@ -565,6 +566,7 @@ namespace RumpusControl
             this.cbAllowUserSelectDomain.Text = "Allow Users To Choose Domain";
             this.cbAllowUserSelectDomain.UseVisualStyleBackColor = true;
             this.cbAllowUserSelectDomain.CheckedChanged += new System.EventHandler(this.cbAllowUserSelectDomain_CheckedChanged);
+            this.cbAllowUserSelectDomain.CheckedChanged += new System.EventHandler(this.setFieldStates);
             // 
             // labelDomainLabel
             // 

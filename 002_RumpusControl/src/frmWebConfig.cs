@@ -545,6 +545,7 @@ namespace RumpusControl
             {
                 CSPOpt.SelectedIndex = 2;
             }
+            setFieldStates(this, EventArgs.Empty);
         }
 
         /// <summary>
