@@ -569,7 +569,7 @@ namespace RumpusControl
 		private void cboFAFiles_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			// With index 0 the folder action is forced to 0 and the other-files action to 1, and
-			// both are locked. Any other choice sets folders to 1 and unlocks both.
+			// both are locked. Any other choice moves folders from 0 to 1 and unlocks both.
 			if (cboFAFiles.SelectedIndex == 0)
 			{
 				cboFAFolders.SelectedIndex = 0;
@@ -579,7 +579,7 @@ namespace RumpusControl
 			}
 			else
 			{
-				cboFAFolders.SelectedIndex = 1;
+				cboFAFolders.SelectedIndex = Math.Max(cboFAFolders.SelectedIndex, 1);
 				cboFAFolders.Enabled = true;
 				cboFAAllOther.Enabled = true;
 			}
