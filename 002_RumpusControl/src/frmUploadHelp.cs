@@ -5,7 +5,7 @@ namespace RumpusControl
 {
     public partial class frmUploadHelp : Form
     {
-        // The caller names no domain, so the help texts are those of the default domain.
+        // The caller puts the domain's name in Tag.
         public frmUploadHelp()
         {
             InitializeComponent();
@@ -13,7 +13,7 @@ namespace RumpusControl
 
         private void frmUploadHelp_Load(object sender, EventArgs e)
         {
-            VirtualDomains.DomainRec domRec = new VirtualDomains().VD_LoadDomain("Default");
+            VirtualDomains.DomainRec domRec = new VirtualDomains().VD_LoadDomain(Tag.ToString());
 
             textHelpWin.Text = domRec.MFSHelpWin;
             textHelpMac.Text = domRec.MFSHelpMac;
@@ -23,7 +23,7 @@ namespace RumpusControl
         {
             VirtualDomains vd = new VirtualDomains();
             // The file is reread so the settings not shown here keep their stored values.
-            VirtualDomains.DomainRec domRec = vd.VD_LoadDomain("Default");
+            VirtualDomains.DomainRec domRec = vd.VD_LoadDomain(Tag.ToString());
 
             domRec.MFSHelpWin = textHelpWin.Text;
             domRec.MFSHelpMac = textHelpMac.Text;

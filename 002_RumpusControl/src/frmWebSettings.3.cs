@@ -802,6 +802,7 @@ namespace RumpusControl
         private void buttonMutilFileHelp_Click(object sender, EventArgs e)
         {
             frmUploadHelp x = new frmUploadHelp();
+            x.Tag = cboDomains.Text;
             x.ShowDialog();
         }
 
