@@ -49,6 +49,7 @@ namespace RumpusControl
             // 
             // textPrompt
             // 
+            this.textPrompt.AcceptsReturn = true;
             this.textPrompt.Location = new System.Drawing.Point(130, 12);
             this.textPrompt.Multiline = true;
             this.textPrompt.Name = "textPrompt";
@@ -67,6 +68,7 @@ namespace RumpusControl
             // 
             // textMessage
             // 
+            this.textMessage.AcceptsReturn = true;
             this.textMessage.Location = new System.Drawing.Point(130, 68);
             this.textMessage.Multiline = true;
             this.textMessage.Name = "textMessage";
@@ -85,6 +87,7 @@ namespace RumpusControl
             // 
             // textRequiredMessage
             // 
+            this.textRequiredMessage.AcceptsReturn = true;
             this.textRequiredMessage.Location = new System.Drawing.Point(130, 144);
             this.textRequiredMessage.Multiline = true;
             this.textRequiredMessage.Name = "textRequiredMessage";

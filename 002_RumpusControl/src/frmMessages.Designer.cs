@@ -67,6 +67,7 @@ namespace RumpusControl
             // 
             // textWelcomeMess
             // 
+            this.textWelcomeMess.AcceptsReturn = true;
             this.textWelcomeMess.Location = new System.Drawing.Point(120, 39);
             this.textWelcomeMess.Multiline = true;
             this.textWelcomeMess.Name = "textWelcomeMess";
@@ -85,6 +86,7 @@ namespace RumpusControl
             // 
             // textHeaderMess
             // 
+            this.textHeaderMess.AcceptsReturn = true;
             this.textHeaderMess.Location = new System.Drawing.Point(120, 115);
             this.textHeaderMess.Multiline = true;
             this.textHeaderMess.Name = "textHeaderMess";
@@ -103,6 +105,7 @@ namespace RumpusControl
             // 
             // textFooterMess
             // 
+            this.textFooterMess.AcceptsReturn = true;
             this.textFooterMess.Location = new System.Drawing.Point(120, 191);
             this.textFooterMess.Multiline = true;
             this.textFooterMess.Name = "textFooterMess";

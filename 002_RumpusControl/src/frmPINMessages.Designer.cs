@@ -47,6 +47,7 @@ namespace RumpusControl
             // 
             // textPINRequest
             // 
+            this.textPINRequest.AcceptsReturn = true;
             this.textPINRequest.Location = new System.Drawing.Point(140, 12);
             this.textPINRequest.Multiline = true;
             this.textPINRequest.Name = "textPINRequest";
@@ -65,6 +66,7 @@ namespace RumpusControl
             // 
             // textPINEntry
             // 
+            this.textPINEntry.AcceptsReturn = true;
             this.textPINEntry.Location = new System.Drawing.Point(140, 88);
             this.textPINEntry.Multiline = true;
             this.textPINEntry.Name = "textPINEntry";

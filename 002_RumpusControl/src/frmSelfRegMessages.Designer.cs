@@ -49,6 +49,7 @@ namespace RumpusControl
             // 
             // textSelfRegForm
             // 
+            this.textSelfRegForm.AcceptsReturn = true;
             this.textSelfRegForm.Location = new System.Drawing.Point(130, 12);
             this.textSelfRegForm.Multiline = true;
             this.textSelfRegForm.Name = "textSelfRegForm";
@@ -67,6 +68,7 @@ namespace RumpusControl
             // 
             // textSelfRegVerify
             // 
+            this.textSelfRegVerify.AcceptsReturn = true;
             this.textSelfRegVerify.Location = new System.Drawing.Point(130, 88);
             this.textSelfRegVerify.Multiline = true;
             this.textSelfRegVerify.Name = "textSelfRegVerify";
@@ -85,6 +87,7 @@ namespace RumpusControl
             // 
             // textSelfRegComplete
             // 
+            this.textSelfRegComplete.AcceptsReturn = true;
             this.textSelfRegComplete.Location = new System.Drawing.Point(130, 164);
             this.textSelfRegComplete.Multiline = true;
             this.textSelfRegComplete.Name = "textSelfRegComplete";

@@ -47,6 +47,7 @@ namespace RumpusControl
             // 
             // textHelpWin
             // 
+            this.textHelpWin.AcceptsReturn = true;
             this.textHelpWin.Location = new System.Drawing.Point(120, 12);
             this.textHelpWin.Multiline = true;
             this.textHelpWin.Name = "textHelpWin";
@@ -65,6 +66,7 @@ namespace RumpusControl
             // 
             // textHelpMac
             // 
+            this.textHelpMac.AcceptsReturn = true;
             this.textHelpMac.Location = new System.Drawing.Point(120, 88);
             this.textHelpMac.Multiline = true;
             this.textHelpMac.Name = "textHelpMac";
