@@ -1,0 +1,76 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace RumpusControl.Tests
+{
+    public class WebAppearanceTests
+    {
+        private static void Call(Form form, string method)
+        {
+            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
+        private static T Field<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        private static void Configure(Drive drive)
+        {
+            File.Copy(drive.Map(@"C:\Rumpus\ApplicationFiles\Rumpus.conf"), drive.Map(@"C:\Rumpus\Config\Rumpus.conf"));
+            File.WriteAllText(drive.Map(@"C:\Rumpus\Config\Rumpus.users"), "admin\n");
+        }
+
+        [Fact]
+        public void DropBoxShowsOnlyTheStoredChoices()
+        {
+            using (Drive drive = new Drive())
+            {
+                Configure(drive);
+                File.WriteAllText(drive.Map(@"C:\Rumpus\Config\Rumpus.notices"), "Upload Done\t0\t0\nUpload\t0\t0\n");
+                new Common().updateConfigFile("DropBoxEventNotice1", "\"Upload\"");
+                using (frmDropBoxSettings form = new frmDropBoxSettings())
+                {
+                    Call(form, "frmDropBoxSettings_Load");
+                    Assert.Equal("Upload", Field<ComboBox>(form, "cboEventNotice1").SelectedItem);
+                    Assert.Equal(-1, Field<ComboBox>(form, "cboUCForms").SelectedIndex);
+                }
+            }
+        }
+
+        [Fact]
+        public void WebSettingsDisableTheFieldsOfUncheckedBoxesOnLoad()
+        {
+            using (Drive drive = new Drive())
+            {
+                Configure(drive);
+                using (frmWebConfig form = new frmWebConfig())
+                {
+                    Call(form, "frmWebConfig_Load");
+                    Assert.False(Field<TextBox>(form, "textDomainLabel").Enabled);
+                    Assert.False(Field<TextBox>(form, "textPublicFolder").Enabled);
+                }
+            }
+        }
+
+        [Fact]
+        public void LoadedFolderActionIsSavedAgain()
+        {
+            using (Drive drive = new Drive())
+            {
+                string domain = drive.Map(@"C:\Rumpus\Config\Default.domain");
+                File.WriteAllText(domain, File.ReadAllText(domain).Replace("<folderLinkType>1<", "<folderLinkType>14<"));
+                using (frmWebSettings form = new frmWebSettings())
+                {
+                    Call(form, "frmWebSettings_Load");
+                    Assert.Equal("Download With Progress", Field<ComboBox>(form, "cboFAFolders").Text);
+                    Call(form, "buttonSave_Click");
+                }
+                Assert.Contains("<folderLinkType>14</folderLinkType>", File.ReadAllText(domain));
+            }
+        }
+    }
+}
