@@ -772,9 +772,8 @@ namespace RumpusControl
                 storedFields[selectedField] = displayFieldsToString();
             }
 
-            // The header always ends with a tab after the field text color. Matching in this
-            // method uses StartsWith(leID) without a tab, so a form whose name extends this one
-            // can match as well.
+            // The header always ends with a tab after the field text color. It is matched with its
+            // tab, so a form whose name extends this one does not match.
             String leID = "+" + formIDName.Text;
             String formInfo = leID + "\t";
             if (formWidth.Text == "default")
@@ -904,7 +903,7 @@ namespace RumpusControl
                 // field lines are then replaced by the new block, in the same place in the file.
                 for (i = 0; i < allLines.Length; i++)
                 {
-                    if (allLines[i].StartsWith(leID) == true)
+                    if (allLines[i].StartsWith(leID + "\t") == true)
                     {
                         // Found it. Add what I have here.
                         // Skip past the old values till the next option (or end of the list).

@@ -126,7 +126,7 @@ namespace RumpusControl
                     string[] lines = File.ReadAllText("C:\\Rumpus\\Config\\Rumpus.ucd").Split('\n');
                     for (int x = 0; x < lines.Length; x++)
                     {
-                        if (lines[x].StartsWith(name))
+                        if (lines[x].StartsWith(name + "\t"))
                         {
                             // Skip the body lines up to the next '+' header, then step back one so
                             // the outer loop's increment lands on that header.
