@@ -405,9 +405,9 @@ namespace RumpusControl
             switch (fieldType.SelectedIndex)
             {
                 case 0:
-                    // If the text typed into the combo box does not match an item, SelectedItem is
-                    // null and this line throws.
-                    tail = Enquote(stAutoComplete.SelectedItem.ToString());
+                    // The combo box text is used as it stands, so a typed name that matches no item
+                    // is kept.
+                    tail = Enquote(stAutoComplete.Text);
                     // Validation expression and message are written only for Short Text (values 8
                     // and 9) and Text Box (values 7 and 8). That matches the positions that
                     // stringToDisplayFields reads back.
@@ -530,9 +530,10 @@ namespace RumpusControl
                     }
                     else
                     {
-                        // FindString matches by prefix and returns -1 when nothing matches. A list
-                        // file that no longer exists leaves the combo box with no selection.
-                        stAutoComplete.SelectedIndex = stAutoComplete.FindString(temp);
+                        // The list of exactly this name is selected. When no list file of that
+                        // name exists, the stored name is kept as it stands.
+                        stAutoComplete.SelectedIndex = stAutoComplete.FindStringExact(temp);
+                        stAutoComplete.Text = temp;
                     }
                 }
                 if (numFields >= 9)
