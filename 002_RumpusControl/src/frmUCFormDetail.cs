@@ -448,8 +448,8 @@ namespace RumpusControl
 
         /// <summary>
         /// Each type's editor is reset to its defaults before parsing, so values left over from the
-        /// previously shown field do not carry over. validationExpression and validationMessage are
-        /// not reset here, so a type that stores no validation values keeps the previous field's.
+        /// previously shown field do not carry over. This includes validationExpression and
+        /// validationMessage.
         /// </summary>
         private void stringToDisplayFields(String record)
         {
@@ -467,6 +467,8 @@ namespace RumpusControl
             stMaxLen.Text = "30";
             stValue.Text = "";
             stAutoComplete.SelectedIndex = 0;
+            validationExpression = "";
+            validationMessage = "";
 
             boxTextBox.Hide();
             tbWidth.Text = "24";
