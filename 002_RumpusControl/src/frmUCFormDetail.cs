@@ -433,12 +433,12 @@ namespace RumpusControl
                     }
                     break;
                 case 4:
-                    // Note and Other text are written without Enquote, while loading passes them
-                    // through Dequote. A tab or newline typed into them breaks the record.
-                    result = fieldName.Text + "\t" + fieldLabel.Text + "\t" + leRequired + "\tN\t" + nNote.Text;
+                    // Note and Other text are quoted like the other values, and their line breaks and
+                    // tabs become spaces, since a field is one line of the file.
+                    result = fieldName.Text + "\t" + fieldLabel.Text + "\t" + leRequired + "\tN\t" + Enquote(nNote.Text.Replace("\r\n", " ").Replace('\n', ' ').Replace('\t', ' '));
                     break;
                 case 5:
-                    result = fieldName.Text + "\t" + fieldLabel.Text + "\t" + leRequired + "\tO\t" + oHTML.Text;
+                    result = fieldName.Text + "\t" + fieldLabel.Text + "\t" + leRequired + "\tO\t" + Enquote(oHTML.Text.Replace("\r\n", " ").Replace('\n', ' ').Replace('\t', ' '));
                     break;
                 default:
                     break;
