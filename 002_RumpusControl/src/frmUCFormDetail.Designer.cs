@@ -1035,6 +1035,7 @@ namespace RumpusControl
             this.button4.TabIndex = 14;
             this.button4.Text = "Save And Reload";
             this.button4.UseVisualStyleBackColor = true;
+            this.button4.Click += new System.EventHandler(this.buttonOK_Click);
             // 
             // frmUCFormDetail
             // 
