@@ -405,9 +405,9 @@ namespace RumpusControl
             switch (fieldType.SelectedIndex)
             {
                 case 0:
-                    // If the text typed into the combo box does not match an item, SelectedItem is
-                    // null and this line throws.
-                    tail = Enquote(stAutoComplete.SelectedItem.ToString());
+                    // The combo box text is used as it stands, so a typed name that matches no item
+                    // is kept.
+                    tail = Enquote(stAutoComplete.Text);
                     // Validation expression and message are written only for Short Text (values 8
                     // and 9) and Text Box (values 7 and 8). That matches the positions that
                     // stringToDisplayFields reads back.
@@ -433,12 +433,12 @@ namespace RumpusControl
                     }
                     break;
                 case 4:
-                    // Note and Other text are written without Enquote, while loading passes them
-                    // through Dequote. A tab or newline typed into them breaks the record.
-                    result = fieldName.Text + "\t" + fieldLabel.Text + "\t" + leRequired + "\tN\t" + nNote.Text;
+                    // Note and Other text are quoted like the other values, and their line breaks and
+                    // tabs become spaces, since a field is one line of the file.
+                    result = fieldName.Text + "\t" + fieldLabel.Text + "\t" + leRequired + "\tN\t" + Enquote(nNote.Text.Replace("\r\n", " ").Replace('\n', ' ').Replace('\t', ' '));
                     break;
                 case 5:
-                    result = fieldName.Text + "\t" + fieldLabel.Text + "\t" + leRequired + "\tO\t" + oHTML.Text;
+                    result = fieldName.Text + "\t" + fieldLabel.Text + "\t" + leRequired + "\tO\t" + Enquote(oHTML.Text.Replace("\r\n", " ").Replace('\n', ' ').Replace('\t', ' '));
                     break;
                 default:
                     break;
@@ -448,8 +448,8 @@ namespace RumpusControl
 
         /// <summary>
         /// Each type's editor is reset to its defaults before parsing, so values left over from the
-        /// previously shown field do not carry over. validationExpression and validationMessage are
-        /// not reset here, so a type that stores no validation values keeps the previous field's.
+        /// previously shown field do not carry over. This includes validationExpression and
+        /// validationMessage.
         /// </summary>
         private void stringToDisplayFields(String record)
         {
@@ -467,6 +467,8 @@ namespace RumpusControl
             stMaxLen.Text = "30";
             stValue.Text = "";
             stAutoComplete.SelectedIndex = 0;
+            validationExpression = "";
+            validationMessage = "";
 
             boxTextBox.Hide();
             tbWidth.Text = "24";
@@ -530,9 +532,10 @@ namespace RumpusControl
                     }
                     else
                     {
-                        // FindString matches by prefix and returns -1 when nothing matches. A list
-                        // file that no longer exists leaves the combo box with no selection.
-                        stAutoComplete.SelectedIndex = stAutoComplete.FindString(temp);
+                        // The list of exactly this name is selected. When no list file of that
+                        // name exists, the stored name is kept as it stands.
+                        stAutoComplete.SelectedIndex = stAutoComplete.FindStringExact(temp);
+                        stAutoComplete.Text = temp;
                     }
                 }
                 if (numFields >= 9)
@@ -772,9 +775,8 @@ namespace RumpusControl
                 storedFields[selectedField] = displayFieldsToString();
             }
 
-            // The header always ends with a tab after the field text color. Matching in this
-            // method uses StartsWith(leID) without a tab, so a form whose name extends this one
-            // can match as well.
+            // The header always ends with a tab after the field text color. It is matched with its
+            // tab, so a form whose name extends this one does not match.
             String leID = "+" + formIDName.Text;
             String formInfo = leID + "\t";
             if (formWidth.Text == "default")
@@ -904,7 +906,7 @@ namespace RumpusControl
                 // field lines are then replaced by the new block, in the same place in the file.
                 for (i = 0; i < allLines.Length; i++)
                 {
-                    if (allLines[i].StartsWith(leID) == true)
+                    if (allLines[i].StartsWith(leID + "\t") == true)
                     {
                         // Found it. Add what I have here.
                         // Skip past the old values till the next option (or end of the list).
