@@ -31,13 +31,40 @@ namespace RumpusControl
             }
         }
 
-        private void buttonRumpusInfo_Click(object sender, EventArgs e) { ShowWindow(new frmRumpusInfo()); }
-        private void buttonNetworkSettings_Click(object sender, EventArgs e) { ShowWindow(new frmNetworkSettings()); }
-        private void buttonSFTPSettings_Click(object sender, EventArgs e) { ShowWindow(new frmSFTPSettings()); }
-        private void buttonWebConfig_Click(object sender, EventArgs e) { ShowWindow(new frmWebConfig()); }
-        private void buttonWebSettings_Click(object sender, EventArgs e) { ShowWindow(new frmWebSettings()); }
-        private void buttonUploadCenter_Click(object sender, EventArgs e) { ShowWindow(new frmUploadCenter()); }
-        private void buttonViewLog_Click(object sender, EventArgs e) { ShowWindow(new frmViewLog()); }
+        private void buttonRumpusInfo_Click(object sender, EventArgs e)
+        {
+            ShowWindow(new frmRumpusInfo());
+        }
+
+        private void buttonNetworkSettings_Click(object sender, EventArgs e)
+        {
+            ShowWindow(new frmNetworkSettings());
+        }
+
+        private void buttonSFTPSettings_Click(object sender, EventArgs e)
+        {
+            ShowWindow(new frmSFTPSettings());
+        }
+
+        private void buttonWebConfig_Click(object sender, EventArgs e)
+        {
+            ShowWindow(new frmWebConfig());
+        }
+
+        private void buttonWebSettings_Click(object sender, EventArgs e)
+        {
+            ShowWindow(new frmWebSettings());
+        }
+
+        private void buttonUploadCenter_Click(object sender, EventArgs e)
+        {
+            ShowWindow(new frmUploadCenter());
+        }
+
+        private void buttonViewLog_Click(object sender, EventArgs e)
+        {
+            ShowWindow(new frmViewLog());
+        }
 
         private Button AddButton(string text, int row, EventHandler click)
         {

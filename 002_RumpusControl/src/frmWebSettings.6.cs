@@ -166,74 +166,340 @@ namespace RumpusControl
             }
         }
 
-        private void buttonBackgroundGradColor1_Click(object sender, EventArgs e) { pickColor(pbBackgroundGradColor1, textBackgroundGradColor1); }
-        private void buttonBackgroundGradColor2_Click(object sender, EventArgs e) { pickColor(pbBackgroundGradColor2, textBackgroundGradColor2); }
-        private void buttonBGTextureColor_Click(object sender, EventArgs e) { pickColor(pbBGTextureColor, textBGColorTexture); }
-        private void buttonBackgroundAltColor_Click(object sender, EventArgs e) { pickColor(pbBackgroundAltColor, textBackgroundAltColor); }
-        private void buttonWorkspacePlainColor_Click(object sender, EventArgs e) { pickColor(pbWorkspacePlainColor, textWorkspacePlainColor); }
-        private void buttonWorkspaceGradColor1_Click(object sender, EventArgs e) { pickColor(pbWorkspaceGradColor1, textWorkspaceGradColor1); }
-        private void buttonWorkspaceGradColor2_Click(object sender, EventArgs e) { pickColor(pbWorkspaceGradColor2, textWorkspaceGradColor2); }
-        private void buttonWorkspaceTextureColor_Click(object sender, EventArgs e) { pickColor(pbWorkspaceTextureColor, textWorkspaceTextureColor); }
-        private void buttonWorkspaceImageAltColor_Click(object sender, EventArgs e) { pickColor(pbWorkspaceImageAltColor, textWorkspaceImageAltColor); }
-        private void buttonHeaderBack1_Click(object sender, EventArgs e) { pickColor(pbHeaderBack1, textHeaderBack1); }
-        private void buttonHeaderBack2_Click(object sender, EventArgs e) { pickColor(pbHeaderBack2, textHeaderBack2); }
-        private void buttonHeaderText_Click(object sender, EventArgs e) { pickColor(pbHeaderText, textHeaderText); }
-        private void buttonNavBack_Click(object sender, EventArgs e) { pickColor(pbNavBack, textNavBack); }
-        private void buttonNavBackHighlight_Click(object sender, EventArgs e) { pickColor(pbNavBackHighlight, textNavBackHighlight); }
-        private void buttonNavText_Click(object sender, EventArgs e) { pickColor(pbNavText, textNavTextColor); }
-        private void buttonColorHeaderBackground_Click(object sender, EventArgs e) { pickColor(pbColorHeaderBackground, textColorHeaderBackground); }
-        private void buttonColorHeaderText_Click(object sender, EventArgs e) { pickColor(pbColorHeaderText, textColorHeaderText); }
-        private void buttonColorListingBackground_Click(object sender, EventArgs e) { pickColor(pbColorListingBackground, textColorListingBackground); }
-        private void buttonColorListingText_Click(object sender, EventArgs e) { pickColor(pbColorListingText, textColorListingText); }
-        private void buttonColorHighlightText_Click(object sender, EventArgs e) { pickColor(pbColorHighlightText, textColorHighlightText); }
-        private void buttonColorAltBackground_Click(object sender, EventArgs e) { pickColor(pbColorAltBackground, textColorAltBackground); }
-        private void buttonColorHighlightBackground_Click(object sender, EventArgs e) { pickColor(pbColorHighlightBackground, textColorHighlightBackground); }
-        private void buttonDialogHeaderBack_Click(object sender, EventArgs e) { pickColor(pbDialogHeaderBack, textDialogHeaderBack); }
-        private void buttonDialogHeaderText_Click(object sender, EventArgs e) { pickColor(pbDialogHeaderText, textDialogHeaderText); }
-        private void buttonDialogBodyBack_Click(object sender, EventArgs e) { pickColor(pbDialogBodyBack, textDialogBodyBack); }
-        private void buttonDialogBodyText_Click(object sender, EventArgs e) { pickColor(pbDialogBodyText, textDialogBodyText); }
-        private void buttonButtonBackTop_Click(object sender, EventArgs e) { pickColor(pbButtonBackTop, textButtonBackTop); }
-        private void buttonButtonBackBottom_Click(object sender, EventArgs e) { pickColor(pbButtonBackBottom, textButtonBackBottom); }
-        private void buttonButtonLabelText_Click(object sender, EventArgs e) { pickColor(pbButtonLabelText, textButtonLabelText); }
-        private void buttonButtonHighlight_Click(object sender, EventArgs e) { pickColor(pbButtonHighlight, textButtonHighlight); }
-        private void buttonActionsBack1_Click(object sender, EventArgs e) { pickColor(pbActionsBack1, textActionsBack1); }
-        private void buttonActionsBack2_Click(object sender, EventArgs e) { pickColor(pbActionsBack2, textActionsBack2); }
-        private void buttonActionsText_Click(object sender, EventArgs e) { pickColor(pbActionsText, textActionsText); }
-        private void buttonActionsHighlight_Click(object sender, EventArgs e) { pickColor(pbActionsHighlight, textActionsHighlight); }
-        private void buttonProgressBarLeft_Click(object sender, EventArgs e) { pickColor(pbProgressBarLeft, textProgressBarLeft); }
-        private void buttonProgressBackground_Click(object sender, EventArgs e) { pickColor(pbProgressBackground, textProgressBackground); }
-        private void buttonProgressBarRight_Click(object sender, EventArgs e) { pickColor(pbProgressBarRight, textProgressBarRight); }
-        private void buttonProgressText_Click(object sender, EventArgs e) { pickColor(pbProgressText, textProgressText); }
+        private void buttonBackgroundGradColor1_Click(object sender, EventArgs e)
+        {
+            pickColor(pbBackgroundGradColor1, textBackgroundGradColor1);
+        }
 
-        private void textWorkspaceBorderColor_TextChanged(object sender, EventArgs e) { showColor(textWorkspaceBorderColor, pbWorkspaceBorderColorPicker); }
-        private void textWorkspacePlainColor_TextChanged(object sender, EventArgs e) { showColor(textWorkspacePlainColor, pbWorkspacePlainColor); }
-        private void textWorkspaceGradColor1_TextChanged(object sender, EventArgs e) { showColor(textWorkspaceGradColor1, pbWorkspaceGradColor1); }
-        private void textWorkspaceGradColor2_TextChanged(object sender, EventArgs e) { showColor(textWorkspaceGradColor2, pbWorkspaceGradColor2); }
-        private void textWorkspaceTextureColor_TextChanged(object sender, EventArgs e) { showColor(textWorkspaceTextureColor, pbWorkspaceTextureColor); }
-        private void textWorkspaceImageAltColor_TextChanged(object sender, EventArgs e) { showColor(textWorkspaceImageAltColor, pbWorkspaceImageAltColor); }
-        private void textHeaderBack1_TextChanged(object sender, EventArgs e) { showColor(textHeaderBack1, pbHeaderBack1); }
-        private void textHeaderBack2_TextChanged(object sender, EventArgs e) { showColor(textHeaderBack2, pbHeaderBack2); }
-        private void textHeaderText_TextChanged(object sender, EventArgs e) { showColor(textHeaderText, pbHeaderText); }
-        private void textNavBack_TextChanged(object sender, EventArgs e) { showColor(textNavBack, pbNavBack); }
-        private void textNavBackHighlight_TextChanged(object sender, EventArgs e) { showColor(textNavBackHighlight, pbNavBackHighlight); }
-        private void textNavTextColor_TextChanged(object sender, EventArgs e) { showColor(textNavTextColor, pbNavText); }
-        private void textColorHeaderBackground_TextChanged(object sender, EventArgs e) { showColor(textColorHeaderBackground, pbColorHeaderBackground); }
-        private void textColorHeaderText_TextChanged(object sender, EventArgs e) { showColor(textColorHeaderText, pbColorHeaderText); }
-        private void textColorListingBackground_TextChanged(object sender, EventArgs e) { showColor(textColorListingBackground, pbColorListingBackground); }
-        private void textColorListingText_TextChanged(object sender, EventArgs e) { showColor(textColorListingText, pbColorListingText); }
-        private void textColorHighlightText_TextChanged(object sender, EventArgs e) { showColor(textColorHighlightText, pbColorHighlightText); }
-        private void textColorAltBackground_TextChanged(object sender, EventArgs e) { showColor(textColorAltBackground, pbColorAltBackground); }
-        private void textColorHighlightBackground_TextChanged(object sender, EventArgs e) { showColor(textColorHighlightBackground, pbColorHighlightBackground); }
-        private void textDialogHeaderBack_TextChanged(object sender, EventArgs e) { showColor(textDialogHeaderBack, pbDialogHeaderBack); }
-        private void textDialogHeaderText_TextChanged(object sender, EventArgs e) { showColor(textDialogHeaderText, pbDialogHeaderText); }
-        private void textDialogBodyBack_TextChanged(object sender, EventArgs e) { showColor(textDialogBodyBack, pbDialogBodyBack); }
-        private void textDialogBodyText_TextChanged(object sender, EventArgs e) { showColor(textDialogBodyText, pbDialogBodyText); }
-        private void textButtonBackTop_TextChanged(object sender, EventArgs e) { showColor(textButtonBackTop, pbButtonBackTop); }
-        private void textButtonBackBottom_TextChanged(object sender, EventArgs e) { showColor(textButtonBackBottom, pbButtonBackBottom); }
-        private void textActionsBack1_TextChanged(object sender, EventArgs e) { showColor(textActionsBack1, pbActionsBack1); }
-        private void textActionsBack2_TextChanged(object sender, EventArgs e) { showColor(textActionsBack2, pbActionsBack2); }
-        private void textActionsText_TextChanged(object sender, EventArgs e) { showColor(textActionsText, pbActionsText); }
-        private void textActionsHighlight_TextChanged(object sender, EventArgs e) { showColor(textActionsHighlight, pbActionsHighlight); }
+        private void buttonBackgroundGradColor2_Click(object sender, EventArgs e)
+        {
+            pickColor(pbBackgroundGradColor2, textBackgroundGradColor2);
+        }
+
+        private void buttonBGTextureColor_Click(object sender, EventArgs e)
+        {
+            pickColor(pbBGTextureColor, textBGColorTexture);
+        }
+
+        private void buttonBackgroundAltColor_Click(object sender, EventArgs e)
+        {
+            pickColor(pbBackgroundAltColor, textBackgroundAltColor);
+        }
+
+        private void buttonWorkspacePlainColor_Click(object sender, EventArgs e)
+        {
+            pickColor(pbWorkspacePlainColor, textWorkspacePlainColor);
+        }
+
+        private void buttonWorkspaceGradColor1_Click(object sender, EventArgs e)
+        {
+            pickColor(pbWorkspaceGradColor1, textWorkspaceGradColor1);
+        }
+
+        private void buttonWorkspaceGradColor2_Click(object sender, EventArgs e)
+        {
+            pickColor(pbWorkspaceGradColor2, textWorkspaceGradColor2);
+        }
+
+        private void buttonWorkspaceTextureColor_Click(object sender, EventArgs e)
+        {
+            pickColor(pbWorkspaceTextureColor, textWorkspaceTextureColor);
+        }
+
+        private void buttonWorkspaceImageAltColor_Click(object sender, EventArgs e)
+        {
+            pickColor(pbWorkspaceImageAltColor, textWorkspaceImageAltColor);
+        }
+
+        private void buttonHeaderBack1_Click(object sender, EventArgs e)
+        {
+            pickColor(pbHeaderBack1, textHeaderBack1);
+        }
+
+        private void buttonHeaderBack2_Click(object sender, EventArgs e)
+        {
+            pickColor(pbHeaderBack2, textHeaderBack2);
+        }
+
+        private void buttonHeaderText_Click(object sender, EventArgs e)
+        {
+            pickColor(pbHeaderText, textHeaderText);
+        }
+
+        private void buttonNavBack_Click(object sender, EventArgs e)
+        {
+            pickColor(pbNavBack, textNavBack);
+        }
+
+        private void buttonNavBackHighlight_Click(object sender, EventArgs e)
+        {
+            pickColor(pbNavBackHighlight, textNavBackHighlight);
+        }
+
+        private void buttonNavText_Click(object sender, EventArgs e)
+        {
+            pickColor(pbNavText, textNavTextColor);
+        }
+
+        private void buttonColorHeaderBackground_Click(object sender, EventArgs e)
+        {
+            pickColor(pbColorHeaderBackground, textColorHeaderBackground);
+        }
+
+        private void buttonColorHeaderText_Click(object sender, EventArgs e)
+        {
+            pickColor(pbColorHeaderText, textColorHeaderText);
+        }
+
+        private void buttonColorListingBackground_Click(object sender, EventArgs e)
+        {
+            pickColor(pbColorListingBackground, textColorListingBackground);
+        }
+
+        private void buttonColorListingText_Click(object sender, EventArgs e)
+        {
+            pickColor(pbColorListingText, textColorListingText);
+        }
+
+        private void buttonColorHighlightText_Click(object sender, EventArgs e)
+        {
+            pickColor(pbColorHighlightText, textColorHighlightText);
+        }
+
+        private void buttonColorAltBackground_Click(object sender, EventArgs e)
+        {
+            pickColor(pbColorAltBackground, textColorAltBackground);
+        }
+
+        private void buttonColorHighlightBackground_Click(object sender, EventArgs e)
+        {
+            pickColor(pbColorHighlightBackground, textColorHighlightBackground);
+        }
+
+        private void buttonDialogHeaderBack_Click(object sender, EventArgs e)
+        {
+            pickColor(pbDialogHeaderBack, textDialogHeaderBack);
+        }
+
+        private void buttonDialogHeaderText_Click(object sender, EventArgs e)
+        {
+            pickColor(pbDialogHeaderText, textDialogHeaderText);
+        }
+
+        private void buttonDialogBodyBack_Click(object sender, EventArgs e)
+        {
+            pickColor(pbDialogBodyBack, textDialogBodyBack);
+        }
+
+        private void buttonDialogBodyText_Click(object sender, EventArgs e)
+        {
+            pickColor(pbDialogBodyText, textDialogBodyText);
+        }
+
+        private void buttonButtonBackTop_Click(object sender, EventArgs e)
+        {
+            pickColor(pbButtonBackTop, textButtonBackTop);
+        }
+
+        private void buttonButtonBackBottom_Click(object sender, EventArgs e)
+        {
+            pickColor(pbButtonBackBottom, textButtonBackBottom);
+        }
+
+        private void buttonButtonLabelText_Click(object sender, EventArgs e)
+        {
+            pickColor(pbButtonLabelText, textButtonLabelText);
+        }
+
+        private void buttonButtonHighlight_Click(object sender, EventArgs e)
+        {
+            pickColor(pbButtonHighlight, textButtonHighlight);
+        }
+
+        private void buttonActionsBack1_Click(object sender, EventArgs e)
+        {
+            pickColor(pbActionsBack1, textActionsBack1);
+        }
+
+        private void buttonActionsBack2_Click(object sender, EventArgs e)
+        {
+            pickColor(pbActionsBack2, textActionsBack2);
+        }
+
+        private void buttonActionsText_Click(object sender, EventArgs e)
+        {
+            pickColor(pbActionsText, textActionsText);
+        }
+
+        private void buttonActionsHighlight_Click(object sender, EventArgs e)
+        {
+            pickColor(pbActionsHighlight, textActionsHighlight);
+        }
+
+        private void buttonProgressBarLeft_Click(object sender, EventArgs e)
+        {
+            pickColor(pbProgressBarLeft, textProgressBarLeft);
+        }
+
+        private void buttonProgressBackground_Click(object sender, EventArgs e)
+        {
+            pickColor(pbProgressBackground, textProgressBackground);
+        }
+
+        private void buttonProgressBarRight_Click(object sender, EventArgs e)
+        {
+            pickColor(pbProgressBarRight, textProgressBarRight);
+        }
+
+        private void buttonProgressText_Click(object sender, EventArgs e)
+        {
+            pickColor(pbProgressText, textProgressText);
+        }
+
+        private void textWorkspaceBorderColor_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textWorkspaceBorderColor, pbWorkspaceBorderColorPicker);
+        }
+
+        private void textWorkspacePlainColor_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textWorkspacePlainColor, pbWorkspacePlainColor);
+        }
+
+        private void textWorkspaceGradColor1_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textWorkspaceGradColor1, pbWorkspaceGradColor1);
+        }
+
+        private void textWorkspaceGradColor2_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textWorkspaceGradColor2, pbWorkspaceGradColor2);
+        }
+
+        private void textWorkspaceTextureColor_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textWorkspaceTextureColor, pbWorkspaceTextureColor);
+        }
+
+        private void textWorkspaceImageAltColor_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textWorkspaceImageAltColor, pbWorkspaceImageAltColor);
+        }
+
+        private void textHeaderBack1_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textHeaderBack1, pbHeaderBack1);
+        }
+
+        private void textHeaderBack2_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textHeaderBack2, pbHeaderBack2);
+        }
+
+        private void textHeaderText_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textHeaderText, pbHeaderText);
+        }
+
+        private void textNavBack_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textNavBack, pbNavBack);
+        }
+
+        private void textNavBackHighlight_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textNavBackHighlight, pbNavBackHighlight);
+        }
+
+        private void textNavTextColor_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textNavTextColor, pbNavText);
+        }
+
+        private void textColorHeaderBackground_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textColorHeaderBackground, pbColorHeaderBackground);
+        }
+
+        private void textColorHeaderText_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textColorHeaderText, pbColorHeaderText);
+        }
+
+        private void textColorListingBackground_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textColorListingBackground, pbColorListingBackground);
+        }
+
+        private void textColorListingText_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textColorListingText, pbColorListingText);
+        }
+
+        private void textColorHighlightText_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textColorHighlightText, pbColorHighlightText);
+        }
+
+        private void textColorAltBackground_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textColorAltBackground, pbColorAltBackground);
+        }
+
+        private void textColorHighlightBackground_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textColorHighlightBackground, pbColorHighlightBackground);
+        }
+
+        private void textDialogHeaderBack_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textDialogHeaderBack, pbDialogHeaderBack);
+        }
+
+        private void textDialogHeaderText_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textDialogHeaderText, pbDialogHeaderText);
+        }
+
+        private void textDialogBodyBack_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textDialogBodyBack, pbDialogBodyBack);
+        }
+
+        private void textDialogBodyText_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textDialogBodyText, pbDialogBodyText);
+        }
+
+        private void textButtonBackTop_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textButtonBackTop, pbButtonBackTop);
+        }
+
+        private void textButtonBackBottom_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textButtonBackBottom, pbButtonBackBottom);
+        }
+
+        private void textActionsBack1_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textActionsBack1, pbActionsBack1);
+        }
+
+        private void textActionsBack2_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textActionsBack2, pbActionsBack2);
+        }
+
+        private void textActionsText_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textActionsText, pbActionsText);
+        }
+
+        private void textActionsHighlight_TextChanged(object sender, EventArgs e)
+        {
+            showColor(textActionsHighlight, pbActionsHighlight);
+        }
 
         private void buttonColorWizard_Click(object sender, EventArgs e)
         {
@@ -265,14 +531,45 @@ namespace RumpusControl
             }
         }
 
-        private void pbHeaderLeftLogo_Click(object sender, EventArgs e) { chooseImage(textHeaderLeftLogo); }
-        private void pbHeaderCenterLogo_Click(object sender, EventArgs e) { chooseImage(textHeaderCenterLogo); }
-        private void pbHeaderRightLogo_Click(object sender, EventArgs e) { chooseImage(textHeaderRightLogo); }
-        private void pbLoginLogo_Click(object sender, EventArgs e) { chooseImage(textLoginLogo); }
-        private void pbLoginFooterImageLeft_Click(object sender, EventArgs e) { chooseImage(textLoginFooterImageLeft); }
-        private void pbLoginFooterImageRight_Click(object sender, EventArgs e) { chooseImage(textLoginFooterImageRight); }
-        private void pbBackgroundImage_Click(object sender, EventArgs e) { chooseImage(textBackgroundImage); }
-        private void pbWorkspaceImage_Click(object sender, EventArgs e) { chooseImage(textWorkspaceImage); }
+        private void pbHeaderLeftLogo_Click(object sender, EventArgs e)
+        {
+            chooseImage(textHeaderLeftLogo);
+        }
+
+        private void pbHeaderCenterLogo_Click(object sender, EventArgs e)
+        {
+            chooseImage(textHeaderCenterLogo);
+        }
+
+        private void pbHeaderRightLogo_Click(object sender, EventArgs e)
+        {
+            chooseImage(textHeaderRightLogo);
+        }
+
+        private void pbLoginLogo_Click(object sender, EventArgs e)
+        {
+            chooseImage(textLoginLogo);
+        }
+
+        private void pbLoginFooterImageLeft_Click(object sender, EventArgs e)
+        {
+            chooseImage(textLoginFooterImageLeft);
+        }
+
+        private void pbLoginFooterImageRight_Click(object sender, EventArgs e)
+        {
+            chooseImage(textLoginFooterImageRight);
+        }
+
+        private void pbBackgroundImage_Click(object sender, EventArgs e)
+        {
+            chooseImage(textBackgroundImage);
+        }
+
+        private void pbWorkspaceImage_Click(object sender, EventArgs e)
+        {
+            chooseImage(textWorkspaceImage);
+        }
         #endregion
 
         #region File and folder actions
@@ -588,10 +885,25 @@ namespace RumpusControl
             }
         }
 
-        private void pbTBAdd_Click(object sender, EventArgs e) { pbAdd_Click(sender, e); }
-        private void pbTBDelete_Click(object sender, EventArgs e) { pbDelete_Click(sender, e); }
-        private void pbTBLeft_Click(object sender, EventArgs e) { pbUp_Click(sender, e); }
-        private void pbTBRight_Click(object sender, EventArgs e) { pbDown_Click(sender, e); }
+        private void pbTBAdd_Click(object sender, EventArgs e)
+        {
+            pbAdd_Click(sender, e);
+        }
+
+        private void pbTBDelete_Click(object sender, EventArgs e)
+        {
+            pbDelete_Click(sender, e);
+        }
+
+        private void pbTBLeft_Click(object sender, EventArgs e)
+        {
+            pbUp_Click(sender, e);
+        }
+
+        private void pbTBRight_Click(object sender, EventArgs e)
+        {
+            pbDown_Click(sender, e);
+        }
 
         private void cboActionPerform_SelectedIndexChanged(object sender, EventArgs e)
         {
