@@ -12,15 +12,15 @@ namespace RumpusControl
         /// The action codes in the order of the file action combos' items (cboActionPerform,
         /// cboTBFileAction); cboFAFiles has the same order with the pop-up menu at index 0.
         /// </summary>
-        private static readonly int[] FileActCodes = { ACT_LINK_NONE, ACT_LINK_STANDARD, ACT_LINK_DIRECT_DOWNLOAD, ACT_LINK_DOWNL_PROGRESS, ACT_LINK_DOWNL_CONFIRM, ACT_LINK_DOWNLOAD_PAGE, ACT_LINK_NEW_WINDOW, ACT_LINK_CONTENT_WRAPPER, ACT_LINK_IMAGE_PREVIEW, ACT_LINK_DELETE_FILE, ACT_LINK_DELETE_NOCONF, ACT_LINK_RENAME_FILE, ACT_LINK_FILE_NOTES, ACT_LINK_DROP_SHIP_FILE, ACT_LINK_ADD_TO_BASKET };
+        private static readonly int[] FILE_ACT_CODES = { ACT_LINK_NONE, ACT_LINK_STANDARD, ACT_LINK_DIRECT_DOWNLOAD, ACT_LINK_DOWNL_PROGRESS, ACT_LINK_DOWNL_CONFIRM, ACT_LINK_DOWNLOAD_PAGE, ACT_LINK_NEW_WINDOW, ACT_LINK_CONTENT_WRAPPER, ACT_LINK_IMAGE_PREVIEW, ACT_LINK_DELETE_FILE, ACT_LINK_DELETE_NOCONF, ACT_LINK_RENAME_FILE, ACT_LINK_FILE_NOTES, ACT_LINK_DROP_SHIP_FILE, ACT_LINK_ADD_TO_BASKET };
         /// <summary>
         /// The action codes in the order of cboTBFolderAction's items.
         /// </summary>
-        private static readonly int[] FoldActCodes = { ACT_LINK_NONE, ACT_LINK_STANDARD, ACT_LINK_DIRECT_DOWNLOAD, ACT_LINK_DOWNL_PROGRESS, ACT_LINK_DOWNL_CONFIRM, ACT_LINK_DELETE_FILE, ACT_LINK_DELETE_NOCONF, ACT_LINK_RENAME_FILE, ACT_LINK_DROP_SHIP_FILE, ACT_LINK_ADD_TO_BASKET, ACT_LINK_EXTRA_ACTION };
+        private static readonly int[] FOLD_ACT_CODES = { ACT_LINK_NONE, ACT_LINK_STANDARD, ACT_LINK_DIRECT_DOWNLOAD, ACT_LINK_DOWNL_PROGRESS, ACT_LINK_DOWNL_CONFIRM, ACT_LINK_DELETE_FILE, ACT_LINK_DELETE_NOCONF, ACT_LINK_RENAME_FILE, ACT_LINK_DROP_SHIP_FILE, ACT_LINK_ADD_TO_BASKET, ACT_LINK_EXTRA_ACTION };
         /// <summary>
         /// The action codes in the order of cboFAFolders' items.
         /// </summary>
-        private static readonly int[] FoldMainCodes = { ACT_LINK_ACTION_MENU, ACT_LINK_STANDARD, ACT_LINK_DOWNL_PROGRESS, ACT_LINK_DOWNL_CONFIRM, ACT_LINK_DELETE_FILE, ACT_LINK_DELETE_NOCONF, ACT_LINK_RENAME_FILE, ACT_LINK_DROP_SHIP_FILE };
+        private static readonly int[] FOLD_MAIN_CODES = { ACT_LINK_ACTION_MENU, ACT_LINK_STANDARD, ACT_LINK_DOWNL_PROGRESS, ACT_LINK_DOWNL_CONFIRM, ACT_LINK_DELETE_FILE, ACT_LINK_DELETE_NOCONF, ACT_LINK_RENAME_FILE, ACT_LINK_DROP_SHIP_FILE };
 
         #region Domains, saving and templates
         private void loadDomainDropDown()
@@ -576,7 +576,7 @@ namespace RumpusControl
         private int FileMainAct_IndexToAction(int index)
         {
             if (index == 0) return ACT_LINK_ACTION_MENU;
-            return FileActCodes[index];
+            return FILE_ACT_CODES[index];
         }
 
         /// <summary>
@@ -585,17 +585,17 @@ namespace RumpusControl
         private int FileMainAct_ActionToIndex(int action)
         {
             if (action == ACT_LINK_ACTION_MENU) return 0;
-            return Math.Max(0, Array.IndexOf(FileActCodes, action));
+            return Math.Max(0, Array.IndexOf(FILE_ACT_CODES, action));
         }
 
         private int FoldMainAct_IndexToAction(int index)
         {
-            return FoldMainCodes[index];
+            return FOLD_MAIN_CODES[index];
         }
 
         private int FoldMainAct_ActionToIndex(int action)
         {
-            return Math.Max(0, Array.IndexOf(FoldMainCodes, action));
+            return Math.Max(0, Array.IndexOf(FOLD_MAIN_CODES, action));
         }
 
         /// <summary>
@@ -752,19 +752,19 @@ namespace RumpusControl
             activeButton_FolderTask = currentDomain.foldActionTask[slot];
             if (cboFAAllOther.SelectedIndex == ACTION_MENU_ICONS)
             {
-                cboTBFileAction.SelectedIndex = Array.IndexOf(FileActCodes, activeButton_FileTask);
-                cboTBFolderAction.SelectedIndex = Array.IndexOf(FoldActCodes, activeButton_FolderTask);
+                cboTBFileAction.SelectedIndex = Array.IndexOf(FILE_ACT_CODES, activeButton_FileTask);
+                cboTBFolderAction.SelectedIndex = Array.IndexOf(FOLD_ACT_CODES, activeButton_FolderTask);
                 cboTBIcon.SelectedIndex = currentDomain.fileActionIcon[slot] - 1;
             }
             else if (ActType_Displayed == ActType_Files)
             {
-                cboActionPerform.SelectedIndex = Array.IndexOf(FileActCodes, activeButton_FileTask);
+                cboActionPerform.SelectedIndex = Array.IndexOf(FILE_ACT_CODES, activeButton_FileTask);
                 cboActionIcon.SelectedIndex = currentDomain.fileActionIcon[slot] - 1;
                 textActionName.Text = currentDomain.fileActionLabel[slot];
             }
             else
             {
-                cboActionPerform.SelectedIndex = Array.IndexOf(FoldActCodes, activeButton_FolderTask);
+                cboActionPerform.SelectedIndex = Array.IndexOf(FOLD_ACT_CODES, activeButton_FolderTask);
                 cboActionIcon.SelectedIndex = currentDomain.foldActionIcon[slot] - 1;
                 textActionName.Text = currentDomain.foldActionLabel[slot];
             }
@@ -911,11 +911,11 @@ namespace RumpusControl
 
             if (ActType_Displayed == ActType_Files)
             {
-                activeButton_FileTask = currentDomain.fileActionTask[activeSlot()] = FileActCodes[cboActionPerform.SelectedIndex];
+                activeButton_FileTask = currentDomain.fileActionTask[activeSlot()] = FILE_ACT_CODES[cboActionPerform.SelectedIndex];
             }
             else
             {
-                activeButton_FolderTask = currentDomain.foldActionTask[activeSlot()] = FoldActCodes[cboActionPerform.SelectedIndex];
+                activeButton_FolderTask = currentDomain.foldActionTask[activeSlot()] = FOLD_ACT_CODES[cboActionPerform.SelectedIndex];
             }
         }
 
@@ -957,13 +957,13 @@ namespace RumpusControl
         private void cboTBFileAction_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (activeButton == null || cboTBFileAction.SelectedIndex < 0) return;
-            activeButton_FileTask = currentDomain.fileActionTask[activeSlot()] = FileActCodes[cboTBFileAction.SelectedIndex];
+            activeButton_FileTask = currentDomain.fileActionTask[activeSlot()] = FILE_ACT_CODES[cboTBFileAction.SelectedIndex];
         }
 
         private void cboTBFolderAction_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (activeButton == null || cboTBFolderAction.SelectedIndex < 0) return;
-            activeButton_FolderTask = currentDomain.foldActionTask[activeSlot()] = FoldActCodes[cboTBFolderAction.SelectedIndex];
+            activeButton_FolderTask = currentDomain.foldActionTask[activeSlot()] = FOLD_ACT_CODES[cboTBFolderAction.SelectedIndex];
         }
 
         private void cboTBIcon_SelectedIndexChanged(object sender, EventArgs e)
