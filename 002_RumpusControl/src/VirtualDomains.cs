@@ -902,17 +902,6 @@ namespace RumpusControl
         }
 
 
-        //===================================================================
-        //  VD_LoadDomain    ->   Load Domain from its Domain File
-
-        public DomainRec VD_LoadDomain(string domainName)
-        {
-            // Wrapped in one root element and with bare ampersands escaped, as the windows read it.
-            string buffer = System.IO.File.ReadAllText(CONFIG_PATH + "\\Config\\" + domainName + ".domain");
-            return VD_LoadDomainFromBuffer(("<rumpusxml>" + buffer + "</rumpusxml>").Replace("&", "&amp;"));
-        }
-
-
         private bool VD_GetBoolValue(XDocument doc, string token, bool ledef)
         {
             if (doc.Root.Element(token) == null)
@@ -927,6 +916,22 @@ namespace RumpusControl
         }
 
 
+        //  End VD_SaveDomain
+        //===================================================================
+
+
+
+        //===================================================================
+        //  VD_LoadDomain    ->   Load Domain from its Domain File
+
+        public DomainRec VD_LoadDomain(string domainName)
+        {
+            // Wrapped in one root element and with bare ampersands escaped, as the windows read it.
+            string buffer = System.IO.File.ReadAllText(CONFIG_PATH + "\\Config\\" + domainName + ".domain");
+            return VD_LoadDomainFromBuffer(("<rumpusxml>" + buffer + "</rumpusxml>").Replace("&", "&amp;"));
+        }
+
+
         private string VD_GetStringValue(XDocument doc, string token, string ledef)
         {
             if (doc.Root.Element(token) == null)
@@ -937,7 +942,7 @@ namespace RumpusControl
         }
 
 
-        //  End VD_SaveDomain
+        //  End VD_LoadDomain
         //===================================================================
 
 
