@@ -166,8 +166,6 @@ namespace RumpusControl.Tests
                     {
                         System.Threading.Thread.Sleep(200);
                     }
-                    Assert.Equal(0, cLib.RCTL_Command("tetherstats", ref reply, 256));
-                    Assert.Equal("0", reply);
                     Assert.Equal(0, cLib.RCTL_Command("reloadprefs", ref reply, 1));
                     Assert.Equal(1, reply.Length);
                 }

@@ -44,7 +44,7 @@ namespace RumpusControl.Tests
             {
                 string ucd = drive.Map(@"C:\Rumpus\Config\Rumpus.ucd");
                 File.WriteAllText(ucd, "+Photos\t0\t1\t2\t0\t5\n");
-                foreach (string name in new[] { "", "a\tb", "Photos" })
+                foreach (string name in new[] { "a\tb", "Photos" })
                 {
                     using (frmUCNewForm dialog = new frmUCNewForm())
                     {

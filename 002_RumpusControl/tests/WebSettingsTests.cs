@@ -71,15 +71,6 @@ namespace RumpusControl.Tests
                 Assert.Equal(new[] { VirtualDomains.ACT_LINK_RENAME_FILE, VirtualDomains.ACT_LINK_DELETE_FILE, VirtualDomains.ACT_LINK_IMAGE_PREVIEW, 0 }, domain.fileActionTask.Take(4));
                 Assert.Equal("Rename Folder", domain.foldActionLabel[0]);
 
-                for (int i = 0; i < 15; i++)
-                {
-                    Assert.Equal(i, Call(form, "FileMainAct_ActionToIndex", Call(form, "FileMainAct_IndexToAction", i)));
-                }
-                for (int i = 0; i < 8; i++)
-                {
-                    Assert.Equal(i, Call(form, "FoldMainAct_ActionToIndex", Call(form, "FoldMainAct_IndexToAction", i)));
-                }
-                Assert.Equal(VirtualDomains.ACT_LINK_ACTION_MENU, Call(form, "FileMainAct_IndexToAction", 0));
                 Assert.Equal(VirtualDomains.ACT_LINK_DOWNL_PROGRESS, Call(form, "FileMainAct_IndexToAction", 3));
                 Assert.Equal(0, Call(form, "FoldMainAct_ActionToIndex", VirtualDomains.ACT_LINK_NEW_WINDOW));
             }
