@@ -1,0 +1,107 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace RumpusControl.Tests
+{
+    public class JobTests
+    {
+        private const string Conf = @"C:\Rumpus\Config\Rumpus.conf";
+
+        private static void Call(Form form, string method)
+        {
+            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
+        private static T Field<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        [Fact]
+        public void GetConnectedShowsTheConfiguredPorts()
+        {
+            using (Drive drive = new Drive())
+            {
+                File.Copy(drive.Map(@"C:\Rumpus\ApplicationFiles\Rumpus.conf"), drive.Map(Conf));
+                Common cLib = new Common();
+                cLib.updateConfigFile("WebServerPort", "8080");
+                cLib.updateConfigFile("EnableHTTPS", "YES");
+                cLib.updateConfigFile("HTTPSPort", "8443");
+                File.WriteAllText(drive.Map(@"C:\Rumpus\Config\Rumpus.procid"), "1\n");
+                using (frmRumpusInfo form = new frmRumpusInfo())
+                {
+                    Call(form, "frmRumpusInfo_Load");
+                    Assert.Equal("http://" + cLib.LocalIPAddress() + ":8080/", Field<Label>(form, "labelURL").Text);
+                    Assert.Contains("8080 (Web), 8443 (HTTPS).", Field<Label>(form, "portsDescription").Text);
+                }
+            }
+        }
+
+        [Fact]
+        public void CreatedDomainIsListedAndDeletedWithItsTemplates()
+        {
+            using (Drive drive = new Drive())
+            {
+                File.Copy(drive.Map(@"C:\Rumpus\ApplicationFiles\Rumpus.conf"), drive.Map(Conf));
+                using (frmNetworkSettings form = new frmNetworkSettings())
+                using (Timer timer = new Timer { Interval = 100 })
+                {
+                    // Saves the Create Domain dialog with a name; answers the delete question with OK.
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        {
+                            if (dialog is frmSaveDomain)
+                            {
+                                Field<TextBox>(dialog, "textDomain").Text = "Second";
+                                Call(dialog, "buttonSave_Click");
+                            }
+                            else
+                            {
+                                dialog.DialogResult = DialogResult.OK;
+                            }
+                        }
+                    };
+                    timer.Start();
+                    Call(form, "buttonCreateDomain_Click");
+                    ListBox domains = Field<ListBox>(form, "lbDomains");
+                    Assert.Equal(new[] { "Default", "Second" }, domains.Items.Cast<string>());
+                    Assert.True(File.Exists(drive.Map(@"C:\Rumpus\Config\Second.domain")));
+                    Assert.True(File.Exists(drive.Map(@"C:\Rumpus\WFMTemplates\Second\WFM.html")));
+
+                    domains.SelectedItem = "Second";
+                    Call(form, "buttonDeleteDomain_Click");
+                    Assert.Equal(new[] { "Default" }, domains.Items.Cast<string>());
+                    Assert.False(File.Exists(drive.Map(@"C:\Rumpus\Config\Second.domain")));
+                    Assert.False(Directory.Exists(drive.Map(@"C:\Rumpus\WFMTemplates\Second")));
+                }
+            }
+        }
+
+        [Fact]
+        public void ChosenLogIsShownAndDeleteRemovesIt()
+        {
+            using (Drive drive = new Drive())
+            {
+                File.Copy(drive.Map(@"C:\Rumpus\ApplicationFiles\Rumpus.conf"), drive.Map(Conf));
+                string log = drive.Map(@"C:\Rumpus\Logs\Activity.log");
+                Directory.CreateDirectory(Path.GetDirectoryName(log));
+                File.WriteAllText(log, "first line\nsecond line\n");
+                using (frmViewLog form = new frmViewLog())
+                {
+                    Call(form, "frmViewLog_Load");
+                    Field<ComboBox>(form, "cbLogs").SelectedIndex = 1;
+                    TextBox text = Field<TextBox>(form, "txtLogFile");
+                    Assert.Equal(new[] { "first line", "second line", "" }, text.Lines);
+                    Modal.CloseAll(() => Call(form, "pbDeleteLog_Click"));
+                    Assert.False(File.Exists(log));
+                    Assert.Equal("The log file is empty or doesn't exist.", text.Text);
+                }
+            }
+        }
+    }
+}
