@@ -1192,6 +1192,7 @@ namespace RumpusControl
             this.textFileExpDays.Name = "textFileExpDays";
             this.textFileExpDays.Size = new System.Drawing.Size(38, 22);
             this.textFileExpDays.TabIndex = 9;
+            this.textFileExpDays.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textValidation_KeyPress);
             // 
             // label16
             // 
@@ -1346,6 +1347,7 @@ namespace RumpusControl
             this.textHistoryTime.Name = "textHistoryTime";
             this.textHistoryTime.Size = new System.Drawing.Size(51, 22);
             this.textHistoryTime.TabIndex = 6;
+            this.textHistoryTime.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textValidation_KeyPress);
             // 
             // labelReloadUsers
             // 
@@ -1465,6 +1467,7 @@ namespace RumpusControl
             this.txtImplicitFTPSPort.Size = new System.Drawing.Size(47, 22);
             this.txtImplicitFTPSPort.TabIndex = 13;
             this.txtImplicitFTPSPort.Text = "990";
+            this.txtImplicitFTPSPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textValidation_KeyPress);
             // 
             // label2
             // 
@@ -1532,6 +1535,7 @@ namespace RumpusControl
             this.textHTTPSPort.Size = new System.Drawing.Size(44, 22);
             this.textHTTPSPort.TabIndex = 9;
             this.textHTTPSPort.Text = "443";
+            this.textHTTPSPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textValidation_KeyPress);
             // 
             // label1
             // 
@@ -1677,6 +1681,7 @@ namespace RumpusControl
             this.textEmailPort.Name = "textEmailPort";
             this.textEmailPort.Size = new System.Drawing.Size(202, 22);
             this.textEmailPort.TabIndex = 6;
+            this.textEmailPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textValidation_KeyPress);
             // 
             // textEmailServer
             // 
