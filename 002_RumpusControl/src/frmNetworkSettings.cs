@@ -778,7 +778,7 @@ namespace RumpusControl
                     {
 						// Mail success case
 						String why = "Test Complete";
-						System.Windows.Forms.MessageBox.Show("The e-mail was sent without error to " + textEmailUsername.Text + ".  Please check your mailbox to confirm receipt of the test message.", why, MessageBoxButtons.OK, MessageBoxIcon.Information);
+						System.Windows.Forms.MessageBox.Show("The e-mail was sent without error to " + textAdminEmail.Text + ".  Please check your mailbox to confirm receipt of the test message.", why, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
 					} else
                     {
@@ -790,7 +790,7 @@ namespace RumpusControl
                 }
             } else
             {
-				System.Windows.Forms.MessageBox.Show("No Response", "Unable to communicate with the Rumpus daemon. Please make sure the Rumpus service has been enabled and is running.", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				System.Windows.Forms.MessageBox.Show("Unable to communicate with the Rumpus daemon. Please make sure the Rumpus service has been enabled and is running.", "No Response", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 		}
 
