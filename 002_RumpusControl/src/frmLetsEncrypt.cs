@@ -20,6 +20,13 @@ namespace RumpusControl
 
         private void buttonRequest_Click(object sender, EventArgs e)
         {
+            if (textHostNames.Text == "")
+            {
+                MessageBox.Show("Please enter the host names that the certificate is for.", "Missing Host Name", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                textHostNames.Focus();
+                return;
+            }
+
             // The running server asks for the certificate and installs it as Rumpus.cert and
             // Rumpus.key; its answer is shown as it comes.
             string reply = "";

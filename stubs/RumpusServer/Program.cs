@@ -218,6 +218,10 @@ namespace RumpusServer
         static string LetsEncrypt(string names)
         {
             string[] hosts = names.Split(new[] { ',', ' ', ';' }, StringSplitOptions.RemoveEmptyEntries);
+            if (hosts.Length == 0)
+            {
+                return "E\tNo host names were given for the certificate.";
+            }
             var info = new ProcessStartInfo("openssl", "req -x509 -newkey rsa:2048 -nodes -days 90 -subj " + Quote("/CN=" + hosts[0]) +
                 " -addext " + Quote("subjectAltName=DNS:" + string.Join(",DNS:", hosts)) +
                 " -keyout " + Quote(ConfigFolder + "Rumpus.key") + " -out " + Quote(ConfigFolder + "Rumpus.cert"));
