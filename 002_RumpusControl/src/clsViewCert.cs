@@ -461,9 +461,8 @@ namespace RumpusControl
                 case 6:
                     sLogFile = "Transfers.log";
                     maintainTransLog = objXml.getConfigStringValue("MaintainTransfersLog");
-                    // Only an empty value or exactly "FALSE" counts as off; the comparison is
-                    // case-sensitive. The log is still loaded after the notice.
-                    if (maintainTransLog == "" || maintainTransLog == "FALSE")
+                    // Any value but YES counts as off. The log is still loaded after the notice.
+                    if (maintainTransLog != "YES")
                     {
                         System.Windows.Forms.MessageBox.Show("This log file is not currently being maintained.  To begin file logging, enable the \"Maintain File Transfers Log\" option on the \"Logs\" tab of the FTP Settings window.", "Log Suspended", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     }
@@ -471,7 +470,7 @@ namespace RumpusControl
                 case 7:
                     sLogFile = "FailedTransfers.log";
                     maintainTransLog = objXml.getConfigStringValue("MaintainTransfersLog");
-                    if (maintainTransLog == "" || maintainTransLog == "FALSE")
+                    if (maintainTransLog != "YES")
                     {
                         System.Windows.Forms.MessageBox.Show("This log file is not currently being maintained.  To begin file logging, enable the \"Maintain File Transfers Log\" option on the \"Logs\" tab of the FTP Settings window.", "Log Suspended", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     }
