@@ -154,9 +154,12 @@ namespace RumpusControl
             {
                 // copy to temp and read into textbox
                 File.Copy(openFileDialog1.FileName, fcertInt);
-                // Appends with no separator added, so the current text needs its own trailing
-                // newline to keep the two certificates on separate lines. Rumpus.cert is only
-                // changed when the user saves.
+                // A line break is put in when the current text lacks one, to keep the two
+                // certificates on separate lines. Rumpus.cert is only changed when the user saves.
+                if (textCert.Text != "" && !textCert.Text.EndsWith("\n"))
+                {
+                    textCert.Text += "\r\n";
+                }
                 textCert.Text += File.ReadAllText(fcertInt);
                 // The intermediate copy is removed once its text is in the text box.
                 File.Delete(fcertInt);            
