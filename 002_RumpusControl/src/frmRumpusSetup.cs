@@ -80,7 +80,14 @@ namespace RumpusControl
             // incomplete.
             if (!Directory.Exists(this.textFTPRoot.Text))
             {
-                Directory.CreateDirectory(this.textFTPRoot.Text);
+                try
+                {
+                    Directory.CreateDirectory(this.textFTPRoot.Text);
+                }
+                catch (Exception)
+                {
+                    // A root that cannot be created is reported just below.
+                }
             }
             if (!Directory.Exists(this.textFTPRoot.Text))
             {
