@@ -1,0 +1,47 @@
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace RumpusControl.Tests
+{
+    public class GeneralSettingsTests
+    {
+        private static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+        }
+
+        [Fact]
+        public void NumberBoxesEatLetters()
+        {
+            using (Drive drive = new Drive())
+            {
+                File.Copy(drive.Map(@"C:\Rumpus\ApplicationFiles\Rumpus.conf"), drive.Map(@"C:\Rumpus\Config\Rumpus.conf"));
+                using (frmNetworkSettings form = new frmNetworkSettings())
+                {
+                    foreach (string name in new[] { "textHTTPSPort", "txtImplicitFTPSPort", "textEmailPort", "textFileExpDays", "textHistoryTime" })
+                    {
+                        KeyPressEventArgs key = new KeyPressEventArgs('x');
+                        typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<TextBox>(form, name), new object[] { key });
+                        Assert.True(key.Handled, name);
+                    }
+                }
+            }
+        }
+
+        [Fact]
+        public void TransfersLogSetToNoShowsLogSuspended()
+        {
+            using (Drive drive = new Drive())
+            {
+                File.Copy(drive.Map(@"C:\Rumpus\ApplicationFiles\Rumpus.conf"), drive.Map(@"C:\Rumpus\Config\Rumpus.conf"));
+                new Common().updateConfigFile("MaintainTransfersLog", "NO");
+                using (frmViewLog form = new frmViewLog())
+                {
+                    Assert.Equal(1, Modal.CloseAll(() => Field<ComboBox>(form, "cbLogs").SelectedIndex = 6));
+                }
+            }
+        }
+    }
+}
