@@ -154,9 +154,12 @@ namespace RumpusControl
             {
                 // copy to temp and read into textbox
                 File.Copy(openFileDialog1.FileName, fcertInt);
-                // Appends with no separator added, so the current text needs its own trailing
-                // newline to keep the two certificates on separate lines. Rumpus.cert is only
-                // changed when the user saves.
+                // A line break is put in when the current text lacks one, to keep the two
+                // certificates on separate lines. Rumpus.cert is only changed when the user saves.
+                if (textCert.Text != "" && !textCert.Text.EndsWith("\n"))
+                {
+                    textCert.Text += "\r\n";
+                }
                 textCert.Text += File.ReadAllText(fcertInt);
                 // The intermediate copy is removed once its text is in the text box.
                 File.Delete(fcertInt);            
@@ -461,9 +464,8 @@ namespace RumpusControl
                 case 6:
                     sLogFile = "Transfers.log";
                     maintainTransLog = objXml.getConfigStringValue("MaintainTransfersLog");
-                    // Only an empty value or exactly "FALSE" counts as off; the comparison is
-                    // case-sensitive. The log is still loaded after the notice.
-                    if (maintainTransLog == "" || maintainTransLog == "FALSE")
+                    // Any value but YES counts as off. The log is still loaded after the notice.
+                    if (maintainTransLog != "YES")
                     {
                         System.Windows.Forms.MessageBox.Show("This log file is not currently being maintained.  To begin file logging, enable the \"Maintain File Transfers Log\" option on the \"Logs\" tab of the FTP Settings window.", "Log Suspended", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     }
@@ -471,7 +473,7 @@ namespace RumpusControl
                 case 7:
                     sLogFile = "FailedTransfers.log";
                     maintainTransLog = objXml.getConfigStringValue("MaintainTransfersLog");
-                    if (maintainTransLog == "" || maintainTransLog == "FALSE")
+                    if (maintainTransLog != "YES")
                     {
                         System.Windows.Forms.MessageBox.Show("This log file is not currently being maintained.  To begin file logging, enable the \"Maintain File Transfers Log\" option on the \"Logs\" tab of the FTP Settings window.", "Log Suspended", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     }
