@@ -536,6 +536,7 @@ namespace RumpusControl
         {
 			frmSaveDomain newdomainDialog = new frmSaveDomain();
 			newdomainDialog.ShowDialog();
+			newdomainDialog.Dispose();
 			loadDomainsTab();
 		}
 
@@ -568,6 +569,7 @@ namespace RumpusControl
 		{
 			frmViewCert certDialog = new frmViewCert();
 			certDialog.ShowDialog();
+			certDialog.Dispose();
 		}
 
         /// <summary>
@@ -591,6 +593,7 @@ namespace RumpusControl
 		{
 			frmGenerateCert certDialog = new frmGenerateCert();
 			certDialog.ShowDialog();
+			certDialog.Dispose();
 		}
 
 		/// <summary>
@@ -1075,6 +1078,7 @@ namespace RumpusControl
 		{
 			frmLetsEncrypt newFrm = new frmLetsEncrypt();
 			newFrm.ShowDialog();
+			newFrm.Dispose();
 		}
 
         private void label12_Click(object sender, EventArgs e)
@@ -1345,6 +1349,7 @@ namespace RumpusControl
         {
 			frmAdminOptions newFrm = new frmAdminOptions();
 			newFrm.ShowDialog();
+			newFrm.Dispose();
 		}
     }
 }
