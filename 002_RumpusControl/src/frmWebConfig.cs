@@ -642,6 +642,7 @@ namespace RumpusControl
         {
             frmDropBoxSettings dropSettings = new frmDropBoxSettings();
             dropSettings.ShowDialog();
+            dropSettings.Dispose();
 
             Common cl = new Common();
             String enabled = cl.getConfigStringValue("DropBoxEnabled");
@@ -734,6 +735,7 @@ namespace RumpusControl
                 File.Create(dir+newName+".list").Dispose();
                 textACList.Focus();
             }
+            newItemForm.Dispose();
         }
 
         private void pbDelACList_Click(object sender, EventArgs e)
@@ -905,6 +907,7 @@ namespace RumpusControl
         {
             frmPINMessages messages = new frmPINMessages();
             messages.ShowDialog();
+            messages.Dispose();
         }
 
         private void tabAuth_Click(object sender, EventArgs e)
@@ -990,6 +993,7 @@ namespace RumpusControl
         {
             frmSelfRegMessages messages = new frmSelfRegMessages();
             messages.ShowDialog();
+            messages.Dispose();
         }
 
         private void gbUserAcctSelfReg_Enter(object sender, EventArgs e)
