@@ -758,6 +758,7 @@ namespace RumpusControl
                 Tag = cboDomains.Text
             };
             x.ShowDialog();
+            x.Dispose();
             return;
 
         }
@@ -803,6 +804,7 @@ namespace RumpusControl
         {
             frmUploadHelp x = new frmUploadHelp();
             x.ShowDialog();
+            x.Dispose();
         }
 
         private void Header_UpdateOpts(object sender, EventArgs e)

@@ -130,6 +130,7 @@ namespace RumpusControl
 				lCom.RCTL_Command("reloaddomain " + cboDomains.Text, ref returnMessage, alertLevel);
 
 			}
+			lfrmBasketOptions.Dispose();
 		}
 
 		private void txtFileUploadAmt_KeyPress(object sender, KeyPressEventArgs e)
@@ -191,6 +192,7 @@ namespace RumpusControl
 			lCookieMsgForm = new frmCookieConsentMsg();
 			lCookieMsgForm.domainName = cboDomains.SelectedItem.ToString();
 			lCookieMsgForm.ShowDialog();
+			lCookieMsgForm.Dispose();
 		}
 
 		private void setButtonStyleOpts()

@@ -55,6 +55,7 @@ namespace RumpusControl
                 Tag = "ShowDomains"
             };
             x.ShowDialog();
+            x.Dispose();
 
             // Domains may have been added or removed; the one shown is chosen again, or Default.
             string domainName = cboDomains.Text;
