@@ -738,6 +738,7 @@ namespace RumpusControl
                 validationExpression = leForm.expValue;
                 validationMessage = leForm.msgValue;
             }
+            leForm.Dispose();
         }
 
         /// <summary>

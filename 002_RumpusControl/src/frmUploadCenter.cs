@@ -89,6 +89,7 @@ namespace RumpusControl
                 frmUCFormDetail form = new frmUCFormDetail(formsList.SelectedItem.ToString());
 
                 form.ShowDialog();
+                form.Dispose();
                 // This window closes once the detail dialog returns.
                 this.Close();
             }
@@ -102,6 +103,7 @@ namespace RumpusControl
         {
             frmUCNewForm newForm = new frmUCNewForm();
             newForm.ShowDialog();
+            newForm.Dispose();
             // Reload the lists so a newly created form appears.
             resetFormsList();
         }
