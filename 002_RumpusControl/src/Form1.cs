@@ -19,7 +19,7 @@ namespace RumpusControl
         {
             if (!File.Exists("C:\\Rumpus\\Config\\Rumpus.conf"))
             {
-                new frmRumpusSetup().ShowDialog(this);
+                ShowWindow(new frmRumpusSetup());
             }
         }
 
