@@ -741,6 +741,7 @@ namespace RumpusControl
                 validationExpression = leForm.expValue;
                 validationMessage = leForm.msgValue;
             }
+            leForm.Dispose();
         }
 
         /// <summary>

@@ -643,6 +643,7 @@ namespace RumpusControl
         {
             frmDropBoxSettings dropSettings = new frmDropBoxSettings();
             dropSettings.ShowDialog();
+            dropSettings.Dispose();
 
             Common cl = new Common();
             String enabled = cl.getConfigStringValue("DropBoxEnabled");
@@ -735,6 +736,7 @@ namespace RumpusControl
                 File.Create(dir+newName+".list").Dispose();
                 textACList.Focus();
             }
+            newItemForm.Dispose();
         }
 
         private void pbDelACList_Click(object sender, EventArgs e)
@@ -906,6 +908,7 @@ namespace RumpusControl
         {
             frmPINMessages messages = new frmPINMessages();
             messages.ShowDialog();
+            messages.Dispose();
         }
 
         private void tabAuth_Click(object sender, EventArgs e)
@@ -991,6 +994,7 @@ namespace RumpusControl
         {
             frmSelfRegMessages messages = new frmSelfRegMessages();
             messages.ShowDialog();
+            messages.Dispose();
         }
 
         private void gbUserAcctSelfReg_Enter(object sender, EventArgs e)

@@ -758,6 +758,7 @@ namespace RumpusControl
                 Tag = cboDomains.Text
             };
             x.ShowDialog();
+            x.Dispose();
             return;
 
         }
@@ -804,6 +805,7 @@ namespace RumpusControl
             frmUploadHelp x = new frmUploadHelp();
             x.Tag = cboDomains.Text;
             x.ShowDialog();
+            x.Dispose();
         }
 
         private void Header_UpdateOpts(object sender, EventArgs e)
