@@ -2,25 +2,15 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static RumpusControl.Tests.Reflect;
 
 namespace RumpusControl.Tests
 {
     public class CommonTests
     {
         private const string Conf = @"C:\Rumpus\Config\Rumpus.conf";
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Call(object form, string name)
-        {
-            form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-        }
 
         [Fact]
         public void SetupAssistantWritesSettingsUsersAndTemplates()

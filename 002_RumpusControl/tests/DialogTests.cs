@@ -1,24 +1,19 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Org.BouncyCastle.Crypto.Parameters;
 using Org.BouncyCastle.OpenSsl;
 using Org.BouncyCastle.X509;
 using Xunit;
+using static RumpusControl.Tests.Reflect;
 
 namespace RumpusControl.Tests
 {
     public class DialogTests
     {
-        private static void Call(Form form, string method)
-        {
-            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
-        }
-
         private static TextBox Text(Form form, string name)
         {
-            return (TextBox)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            return Field<TextBox>(form, name);
         }
 
         [Fact]

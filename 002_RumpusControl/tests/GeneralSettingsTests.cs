@@ -2,16 +2,12 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static RumpusControl.Tests.Reflect;
 
 namespace RumpusControl.Tests
 {
     public class GeneralSettingsTests
     {
-        private static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
-        }
-
         [Fact]
         public void NumberBoxesEatLetters()
         {

@@ -1,24 +1,14 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static RumpusControl.Tests.Reflect;
 
 namespace RumpusControl.Tests
 {
     public class UploadCenterTests
     {
         private const string Header = "0\t1\t2\t0\t5\t1\t12\t180\t0\t0\t0\t#000000\t#FFFFFF\t#000000\t\n";
-
-        private static void Call(Form form, string method)
-        {
-            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
-        }
-
-        private static T Field<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
 
         [Fact]
         public void SaveAndDeleteOfAPrefixNameKeepTheLongerForm()

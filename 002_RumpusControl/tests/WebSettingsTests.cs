@@ -1,24 +1,14 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static RumpusControl.Tests.Reflect;
 
 namespace RumpusControl.Tests
 {
     public class WebSettingsTests
     {
-        private static object Call(frmWebSettings form, string method, params object[] args)
-        {
-            return typeof(frmWebSettings).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
-        }
-
-        private static T Field<T>(frmWebSettings form, string name)
-        {
-            return (T)typeof(frmWebSettings).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
         private static frmWebSettings Open(Drive drive)
         {
             frmWebSettings form = new frmWebSettings();
