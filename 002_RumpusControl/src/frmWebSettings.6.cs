@@ -1036,7 +1036,11 @@ namespace RumpusControl
             dialog.ShowInTaskbar = false;
             dialog.StartPosition = FormStartPosition.CenterParent;
             dialog.Text = caption;
-            return dialog.ShowDialog() == DialogResult.OK;
+            bool ok = dialog.ShowDialog() == DialogResult.OK;
+            // The fields are taken out first, so the callers can still read them.
+            dialog.Controls.Clear();
+            dialog.Dispose();
+            return ok;
         }
 
         /// <summary>
