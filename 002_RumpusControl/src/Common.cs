@@ -116,14 +116,16 @@ namespace RumpusControl
         /// </summary>
         public void Prefs_Save(bool notifyServer)
         {
+            List<string> lines = new List<string>(ReadLines(ConfFile));
             foreach (string name in prefNames)
             {
                 string loaded;
                 if (!loadedValues.TryGetValue(name, out loaded) || loaded != prefValues[name])
                 {
-                    updateConfigFile(name, prefValues[name]);
+                    SetLine(lines, name, prefValues[name]);
                 }
             }
+            WriteLines(ConfFile, lines);
             if (notifyServer)
             {
                 string reply = "";
@@ -182,21 +184,7 @@ namespace RumpusControl
         public void updateConfigFile(string key, string value)
         {
             List<string> lines = new List<string>(ReadLines(ConfFile));
-            bool found = false;
-            for (int i = 0; i < lines.Count; i++)
-            {
-                string name, old;
-                if (SplitLine(lines[i], out name, out old) && name == key)
-                {
-                    lines[i] = key + " " + value;
-                    found = true;
-                    break;
-                }
-            }
-            if (!found)
-            {
-                lines.Add(key + " " + value);
-            }
+            SetLine(lines, key, value);
             WriteLines(ConfFile, lines);
         }
 
@@ -412,6 +400,23 @@ namespace RumpusControl
                 prefNames.Add(key);
             }
             prefValues[key] = value;
+        }
+
+        /// <summary>
+        /// Replaces the first line of the setting, or adds one at the end when it is missing.
+        /// </summary>
+        private static void SetLine(List<string> lines, string key, string value)
+        {
+            for (int i = 0; i < lines.Count; i++)
+            {
+                string name, old;
+                if (SplitLine(lines[i], out name, out old) && name == key)
+                {
+                    lines[i] = key + " " + value;
+                    return;
+                }
+            }
+            lines.Add(key + " " + value);
         }
 
         private static string Unquote(string value)
