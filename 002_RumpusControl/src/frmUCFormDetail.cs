@@ -351,6 +351,15 @@ namespace RumpusControl
         }
 
         /// <summary>
+        /// The text of a multi-line box as one quoted value: its line breaks and tabs become
+        /// spaces, since a field is one line of the file.
+        /// </summary>
+        private String EnquoteLine(String leStr)
+        {
+            return Enquote(leStr.Replace("\r\n", " ").Replace('\n', ' ').Replace('\t', ' '));
+        }
+
+        /// <summary>
         /// This strips at most one leading and one trailing double quote. For example, "\"abc\""
         /// becomes "abc", and a lone "\"" becomes an empty string.
         /// </summary>
@@ -433,12 +442,11 @@ namespace RumpusControl
                     }
                     break;
                 case 4:
-                    // Note and Other text are quoted like the other values, and their line breaks and
-                    // tabs become spaces, since a field is one line of the file.
-                    result = fieldName.Text + "\t" + fieldLabel.Text + "\t" + leRequired + "\tN\t" + Enquote(nNote.Text.Replace("\r\n", " ").Replace('\n', ' ').Replace('\t', ' '));
+                    // Note and Other text are quoted like the other values, on one line.
+                    result = fieldName.Text + "\t" + fieldLabel.Text + "\t" + leRequired + "\tN\t" + EnquoteLine(nNote.Text);
                     break;
                 case 5:
-                    result = fieldName.Text + "\t" + fieldLabel.Text + "\t" + leRequired + "\tO\t" + Enquote(oHTML.Text.Replace("\r\n", " ").Replace('\n', ' ').Replace('\t', ' '));
+                    result = fieldName.Text + "\t" + fieldLabel.Text + "\t" + leRequired + "\tO\t" + EnquoteLine(oHTML.Text);
                     break;
                 default:
                     break;
