@@ -14,7 +14,6 @@ namespace RumpusControl
 		public static string PASSWORD_CHARS_SPECIAL = "!$&()-+.<>";
 	    public static string PASSWORD_CHARS_ALPHANUMERIC = PASSWORD_CHARS_ALPHA + PASSWORD_CHARS_NUMERIC;
 	    public static string PASSWORD_CHARS_ALL = PASSWORD_CHARS_ALPHANUMERIC + PASSWORD_CHARS_SPECIAL;
-		public static string allValidChars = "abcdefghijkmnopqrstuvwxyzABCDEFGHJKLMNPQRSTUVWXYZ" + "0123456789"; 
 		public static string lowercaseChar = "abcdefghijkmnopqrstuvwxyz";
 		public static string uppercaseChars = "ABCDEFGHJKLMNPQRSTUVWXYZ"; 
 		public static string numChars = "0123456789"; 
