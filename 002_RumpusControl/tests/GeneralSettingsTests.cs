@@ -1,5 +1,4 @@
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using static RumpusControl.Tests.Reflect;
@@ -19,7 +18,7 @@ namespace RumpusControl.Tests
                     foreach (string name in new[] { "textHTTPSPort", "txtImplicitFTPSPort", "textEmailPort", "textFileExpDays", "textHistoryTime" })
                     {
                         KeyPressEventArgs key = new KeyPressEventArgs('x');
-                        typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<TextBox>(form, name), new object[] { key });
+                        Call(Field<TextBox>(form, name), "OnKeyPress", key);
                         Assert.True(key.Handled, name);
                     }
                 }

@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -38,33 +37,19 @@ namespace RumpusControl.Tests
             {
                 File.Copy(drive.Map(@"C:\Rumpus\ApplicationFiles\Rumpus.conf"), drive.Map(Conf));
                 using (frmNetworkSettings form = new frmNetworkSettings())
-                using (Timer timer = new Timer { Interval = 100 })
                 {
-                    // Saves the Create Domain dialog with a name; answers the delete question with OK.
-                    timer.Tick += (s, e) =>
+                    Modal.Handle(() => Call(form, "buttonCreateDomain_Click"), dialog =>
                     {
-                        foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                        {
-                            if (dialog is frmSaveDomain)
-                            {
-                                Field<TextBox>(dialog, "textDomain").Text = "Second";
-                                Call(dialog, "buttonSave_Click");
-                            }
-                            else
-                            {
-                                dialog.DialogResult = DialogResult.OK;
-                            }
-                        }
-                    };
-                    timer.Start();
-                    Call(form, "buttonCreateDomain_Click");
+                        Field<TextBox>(dialog, "textDomain").Text = "Second";
+                        Call(dialog, "buttonSave_Click");
+                    });
                     ListBox domains = Field<ListBox>(form, "lbDomains");
                     Assert.Equal(new[] { "Default", "Second" }, domains.Items.Cast<string>());
                     Assert.True(File.Exists(drive.Map(@"C:\Rumpus\Config\Second.domain")));
                     Assert.True(File.Exists(drive.Map(@"C:\Rumpus\WFMTemplates\Second\WFM.html")));
 
                     domains.SelectedItem = "Second";
-                    Call(form, "buttonDeleteDomain_Click");
+                    Modal.CloseAll(() => Call(form, "buttonDeleteDomain_Click"), DialogResult.OK);
                     Assert.Equal(new[] { "Default" }, domains.Items.Cast<string>());
                     Assert.False(File.Exists(drive.Map(@"C:\Rumpus\Config\Second.domain")));
                     Assert.False(Directory.Exists(drive.Map(@"C:\Rumpus\WFMTemplates\Second")));

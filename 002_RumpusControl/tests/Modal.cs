@@ -12,28 +12,39 @@ namespace RumpusControl.Tests
     {
         public static int CloseAll(Action action, DialogResult answer = DialogResult.None)
         {
-            int closed = 0;
+            return Handle(action, form =>
+            {
+                if (answer == DialogResult.None)
+                {
+                    form.Close();
+                }
+                else
+                {
+                    form.DialogResult = answer;
+                }
+            });
+        }
+
+        /// <summary>
+        /// Runs a handler, handing each modal dialog it shows to onDialog, which must end it.
+        /// </summary>
+        public static int Handle(Action action, Action<Form> onDialog)
+        {
+            int handled = 0;
             using (Timer timer = new Timer { Interval = 100 })
             {
                 timer.Tick += (s, e) =>
                 {
                     foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                     {
-                        if (answer == DialogResult.None)
-                        {
-                            form.Close();
-                        }
-                        else
-                        {
-                            form.DialogResult = answer;
-                        }
-                        closed++;
+                        onDialog(form);
+                        handled++;
                     }
                 };
                 timer.Start();
                 action();
             }
-            return closed;
+            return handled;
         }
     }
 }

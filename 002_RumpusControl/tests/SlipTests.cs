@@ -19,7 +19,7 @@ namespace RumpusControl.Tests
                 cLib.updateConfigFile("ImplicitFTPSPort", "1990");
                 using (frmNetworkSettings form = new frmNetworkSettings())
                 {
-                    Modal.CloseAll(() => Call(form, "frmNetworkSettings_Load", form, System.EventArgs.Empty));
+                    Modal.CloseAll(() => Call(form, "frmNetworkSettings_Load"));
                     Assert.Contains("1990", Field<Label>(form, "labelPortsText").Text);
                 }
             }
@@ -34,7 +34,7 @@ namespace RumpusControl.Tests
                 using (frmUCFormDetail form = new frmUCFormDetail("Form"))
                 {
                     Field<ListBox>(form, "fieldList").ClearSelected();
-                    Call(form, "fieldDown_Click", form, System.EventArgs.Empty);
+                    Call(form, "fieldDown_Click");
                     string[] stored = Field<string[]>(form, "storedFields");
                     Assert.StartsWith("First\t", stored[0]);
                     Assert.StartsWith("Second\t", stored[1]);
@@ -52,7 +52,7 @@ namespace RumpusControl.Tests
                 File.Copy(drive.Map(@"C:\Rumpus\ApplicationFiles\Rumpus.conf"), drive.Map(@"C:\Rumpus\Config\Rumpus.conf"));
                 using (frmSFTPSettings form = new frmSFTPSettings())
                 {
-                    Modal.CloseAll(() => Call(form, "GenerateNewKeys", form, System.EventArgs.Empty));
+                    Modal.CloseAll(() => Call(form, "GenerateNewKeys"));
                 }
                 foreach (string key in new[] { "rsa", "ecdsa", "ed25519" })
                 {

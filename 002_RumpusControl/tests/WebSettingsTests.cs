@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -12,7 +11,7 @@ namespace RumpusControl.Tests
         private static frmWebSettings Open(Drive drive)
         {
             frmWebSettings form = new frmWebSettings();
-            Call(form, "frmWebSettings_Load", form, EventArgs.Empty);
+            Call(form, "frmWebSettings_Load");
             return form;
         }
 
@@ -36,7 +35,7 @@ namespace RumpusControl.Tests
                     // A message dialog saves its text straight to the domain file meanwhile.
                     second.WF_HeaderMess = "Welcome";
                     vd.VD_SaveDomain(second);
-                    Call(form, "buttonSave_Click", form, EventArgs.Empty);
+                    Call(form, "buttonSave_Click");
                 }
                 string saved = File.ReadAllText(drive.Map(@"C:\Rumpus\Config\Second.domain"));
                 Assert.Contains("<layoutHeaderBGColor1>#123456</layoutHeaderBGColor1>", saved);
@@ -53,11 +52,11 @@ namespace RumpusControl.Tests
             using (frmWebSettings form = Open(drive))
             {
                 // The Default domain's file menu: Rename File, Delete File, Preview.
-                Call(form, "pbAdd_Click", form, EventArgs.Empty);
-                Call(form, "pbUp_Click", form, EventArgs.Empty);
+                Call(form, "pbAdd_Click");
+                Call(form, "pbUp_Click");
                 VirtualDomains.DomainRec domain = Field<VirtualDomains.DomainRec>(form, "currentDomain");
                 Assert.Equal(new[] { "Rename File", "Delete File", "New Action", "Preview", "" }, domain.fileActionLabel.Take(5));
-                Call(form, "pbDelete_Click", form, EventArgs.Empty);
+                Call(form, "pbDelete_Click");
                 Assert.Equal(new[] { VirtualDomains.ACT_LINK_RENAME_FILE, VirtualDomains.ACT_LINK_DELETE_FILE, VirtualDomains.ACT_LINK_IMAGE_PREVIEW, 0 }, domain.fileActionTask.Take(4));
                 Assert.Equal("Rename Folder", domain.foldActionLabel[0]);
 
