@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml.Linq;
 
@@ -841,11 +842,11 @@ namespace RumpusControl
                     {
                         result += "<fileActionTask-" + j.ToString() + ">" + thisDom.fileActionTask[i].ToString() + "</fileActionTask-" + j.ToString() + ">\n";
                         result += "<fileActionIcon-" + j.ToString() + ">" + thisDom.fileActionIcon[i].ToString() + "</fileActionIcon-" + j.ToString() + ">\n";
-                        result += "<fileActionLabel-" + j.ToString() + ">" + thisDom.fileActionLabel[i].ToString() + "</fileActionLabel-" + j.ToString() + ">\n";
+                        result += "<fileActionLabel-" + j.ToString() + ">" + thisDom.fileActionLabel[i] + "</fileActionLabel-" + j.ToString() + ">\n";
 
                         result += "<foldActionTask-" + j.ToString() + ">" + thisDom.foldActionTask[i].ToString() + "</foldActionTask-" + j.ToString() + ">\n";
                         result += "<foldActionIcon-" + j.ToString() + ">" + thisDom.foldActionIcon[i].ToString() + "</foldActionIcon-" + j.ToString() + ">\n";
-                        result += "<foldActionLabel-" + j.ToString() + ">" + thisDom.foldActionLabel[i].ToString() + "</foldActionLabel-" + j.ToString() + ">\n";
+                        result += "<foldActionLabel-" + j.ToString() + ">" + thisDom.foldActionLabel[i] + "</foldActionLabel-" + j.ToString() + ">\n";
                         j += 1;
                     }
                 }
@@ -858,7 +859,7 @@ namespace RumpusControl
                     {
                         result += "<fileActionTask-" + fileActionCount.ToString() + ">" + thisDom.fileActionTask[i].ToString() + "</fileActionTask-" + fileActionCount.ToString() + ">\n";
                         result += "<fileActionIcon-" + fileActionCount.ToString() + ">" + thisDom.fileActionIcon[i].ToString() + "</fileActionIcon-" + fileActionCount.ToString() + ">\n";
-                        result += "<fileActionLabel-" + fileActionCount.ToString() + ">" + thisDom.fileActionLabel[i].ToString() + "</fileActionLabel-" + fileActionCount.ToString() + ">\n";
+                        result += "<fileActionLabel-" + fileActionCount.ToString() + ">" + thisDom.fileActionLabel[i] + "</fileActionLabel-" + fileActionCount.ToString() + ">\n";
                         fileActionCount += 1;
                     }
 
@@ -866,7 +867,7 @@ namespace RumpusControl
                     {
                         result += "<foldActionTask-" + j.ToString() + ">" + thisDom.foldActionTask[i].ToString() + "</foldActionTask-" + j.ToString() + ">\n";
                         result += "<foldActionIcon-" + j.ToString() + ">" + thisDom.foldActionIcon[i].ToString() + "</foldActionIcon-" + j.ToString() + ">\n";
-                        result += "<foldActionLabel-" + j.ToString() + ">" + thisDom.foldActionLabel[i].ToString() + "</foldActionLabel-" + j.ToString() + ">\n";
+                        result += "<foldActionLabel-" + j.ToString() + ">" + thisDom.foldActionLabel[i] + "</foldActionLabel-" + j.ToString() + ">\n";
                         j += 1;
                     }
                 }
@@ -964,8 +965,10 @@ namespace RumpusControl
 
             try
             {
-                // Read in the Configuration File
-                XDocument configXML = XDocument.Parse(buffer);
+                // Read in the Configuration File. Values are stored as typed, so a '<' in an
+                // element's text (an HTML tag, "a < b") is escaped before parsing.
+                XDocument configXML = XDocument.Parse(Regex.Replace(buffer, @"<(?!rumpusxml>)([\w\-]+)>(.*?)</\1>",
+                    m => "<" + m.Groups[1].Value + ">" + m.Groups[2].Value.Replace("<", "&lt;") + "</" + m.Groups[1].Value + ">", RegexOptions.Singleline));
 
                 // Look at them in alpha order as in VD_SetDefault
                 //  Note that new things will be added at the end, following Rumpus behavior

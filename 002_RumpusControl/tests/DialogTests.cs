@@ -63,13 +63,13 @@ namespace RumpusControl.Tests
             {
                 using (frmMessages dialog = new frmMessages { Tag = "Default" })
                 {
-                    Text(dialog, "textHeaderMess").Text = "Welcome & hello";
+                    Text(dialog, "textHeaderMess").Text = "Welcome & hello<br>a < b";
                     Call(dialog, "buttonOK_Click");
                 }
                 using (frmMessages dialog = new frmMessages { Tag = "Default" })
                 {
-                    Call(dialog, "frmMessages_Load");
-                    Assert.Equal("Welcome & hello", Text(dialog, "textHeaderMess").Text);
+                    Assert.Equal(0, Modal.CloseAll(() => Call(dialog, "frmMessages_Load")));
+                    Assert.Equal("Welcome & hello<br>a < b", Text(dialog, "textHeaderMess").Text);
                 }
             }
         }

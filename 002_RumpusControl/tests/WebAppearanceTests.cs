@@ -51,15 +51,19 @@ namespace RumpusControl.Tests
         {
             using (Drive drive = new Drive())
             {
+                Configure(drive);
                 string domain = drive.Map(@"C:\Rumpus\Config\Default.domain");
                 File.WriteAllText(domain, File.ReadAllText(domain).Replace("<folderLinkType>1<", "<folderLinkType>14<"));
                 using (frmWebSettings form = new frmWebSettings())
                 {
                     Call(form, "frmWebSettings_Load");
                     Assert.Equal("Download With Progress", Field<ComboBox>(form, "cboFAFolders").Text);
+                    // From the pop-up menu, which has fewer folder than file actions, to icons.
+                    Field<ComboBox>(form, "cboFAAllOther").SelectedIndex = VirtualDomains.ACTION_MENU_ICONS;
                     Call(form, "buttonSave_Click");
                 }
                 Assert.Contains("<folderLinkType>14</folderLinkType>", File.ReadAllText(domain));
+                Assert.Contains("<foldActionLabel-3></foldActionLabel-3>", File.ReadAllText(domain));
             }
         }
     }
