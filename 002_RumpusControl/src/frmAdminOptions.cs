@@ -46,9 +46,9 @@ namespace RumpusControl
             chkAdminUserOptions.Checked = cLib.Prefs_GetValue_Bool("AdminUserOptions");
             defUser = cLib.Prefs_GetValue_Str("DefaultAdminUserAcct");
             // FindStringExact returns -1 when the saved account is not in the list, so the first
-            // account is selected instead.
+            // account is selected instead; with no accounts at all nothing is selected.
             cl = cbDefaultUserAcct.FindStringExact(defUser);
-            if (cl < 0)
+            if (cl < 0 && cbDefaultUserAcct.Items.Count > 0)
             {
                 cl = 0;
             }
@@ -96,7 +96,7 @@ namespace RumpusControl
                 change = true;
             if (chkAdminUserOptions.Checked != cLib.Prefs_GetValue_Bool("AdminUserOptions"))
                 change = true;
-            if (cbDefaultUserAcct.SelectedItem.ToString() != cLib.Prefs_GetValue_Str("DefaultAdminUserAcct"))
+            if (cbDefaultUserAcct.Text != cLib.Prefs_GetValue_Str("DefaultAdminUserAcct"))
                 change = true;
             if (rbAutoAssignHomeFolders.Checked != cLib.Prefs_GetValue_Bool("AdminNameIsHomeFolder"))
                 change = true;
@@ -116,7 +116,7 @@ namespace RumpusControl
                 cLib.Prefs_SetValue_Bool("AdminWelcomeMessage", chkAdminWelcome.Checked);
                 cLib.Prefs_SetValue_Bool("AdminFormsNotices", chkAdminForms.Checked);
                 cLib.Prefs_SetValue_Bool("AdminUserOptions", chkAdminUserOptions.Checked);
-                cLib.Prefs_SetValue_Str("DefaultAdminUserAcct", cbDefaultUserAcct.SelectedItem.ToString());
+                cLib.Prefs_SetValue_Str("DefaultAdminUserAcct", cbDefaultUserAcct.Text);
                 cLib.Prefs_SetValue_Bool("AdminNameIsHomeFolder", rbAutoAssignHomeFolders.Checked);
                 cLib.Prefs_SetValue_IntStr("AdminExpirationDaysDefualt", textAcctExp.Text);
 

@@ -356,9 +356,9 @@ namespace RumpusControl
 			}
 
 			tmpStr = cLib.Prefs_GetValue_Str("SuperUser");
-			// A stored super user missing from the user list falls back to the first user.
+			// A stored super user missing from the user list falls back to the first user, if any.
 			idx = cbSuperAdmin.FindStringExact(tmpStr);
-			if (idx < 0)
+			if (idx < 0 && cbSuperAdmin.Items.Count > 0)
             {
 				idx = 0;
             }
@@ -1182,8 +1182,9 @@ namespace RumpusControl
 			cLib.Prefs_SetValue_IntStr("ExpireFileAge", textFileExpDays.Text);
 			cLib.Prefs_SetValue_Bool("AutoDeleteEmptyFolders", cbDeleteEmptyFolders.Checked);
 
-			// Convert the retain time to the server's minute metric
-			int tmpRetain = int.Parse(textHistoryTime.Text);
+			// Convert the retain time to the server's minute metric; an empty box counts as 0
+			int tmpRetain;
+			int.TryParse(textHistoryTime.Text, out tmpRetain);
 			switch (cboHistoryUnits.SelectedIndex)
 			{
 				case 1: // Hours
@@ -1215,7 +1216,7 @@ namespace RumpusControl
 				}
 			}
 
-			cLib.Prefs_SetValue_Str("SuperUser", cbSuperAdmin.SelectedItem.ToString());
+			cLib.Prefs_SetValue_Str("SuperUser", cbSuperAdmin.Text);
 			if (chkEnableWebUserAM.Checked)
 			{
 				cLib.Prefs_SetValue_Bool("EnableRemoteUserAdmin", chkEnableWebUserAM.Checked);

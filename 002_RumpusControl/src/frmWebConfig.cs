@@ -108,7 +108,7 @@ namespace RumpusControl
 
             cLib.Prefs_SetValue_Bool("SelfRegEnable", chkAllowSelfReg.Checked);
             cLib.Prefs_SetValue_Str("SelfRegPINNotice", cboVerificationNotice.SelectedItem.ToString());
-            cLib.Prefs_SetValue_Str("SelfRegUserAccount", cboUserAccount.SelectedItem.ToString());
+            cLib.Prefs_SetValue_Str("SelfRegUserAccount", cboUserAccount.Text);
             cLib.Prefs_SetValue_Str("SelfRegNewUserNotice", cboNewAccountNotice.SelectedItem.ToString());
 
             cLib.Prefs_SetValue_Bool("PubFolderEnable", cbEnablePublicAccessFolder.Checked);
@@ -246,8 +246,8 @@ namespace RumpusControl
                 resetNotice.Items.Add(name);
             }
             
-            // Clearing drops the designer "ANONYMOUS" entry. Selecting index 0 later needs
-            // getUsersList to return at least one name.
+            // Clearing drops the designer "ANONYMOUS" entry. With no accounts nothing is selected
+            // later.
             List<String> users = cLib.getUsersList();
             cboUserAccount.Items.Clear();
             foreach (String name in users)
@@ -396,7 +396,7 @@ namespace RumpusControl
             chk = cLib.Prefs_GetValue_Str("SelfRegUserAccount");
             if ((chk == null) || (chk.Length < 1))
             {
-                cboUserAccount.SelectedIndex = 0;
+                cboUserAccount.SelectedIndex = cboUserAccount.Items.Count > 0 ? 0 : -1;
             }
             else
             {
@@ -407,7 +407,7 @@ namespace RumpusControl
                 }
                 else
                 {
-                    cboUserAccount.SelectedIndex = 0;
+                    cboUserAccount.SelectedIndex = cboUserAccount.Items.Count > 0 ? 0 : -1;
                 }
             }
 
@@ -517,7 +517,7 @@ namespace RumpusControl
             }
 
             enablePasswordLookups.Checked = cLib.Prefs_GetValue_Bool("PassLookupEnabled");
-            pos = resetNotice.FindStringExact(cLib.Prefs_GetValue_IntStr("PassLookupNotice"));
+            pos = passwordLookupNotice.FindStringExact(cLib.Prefs_GetValue_Str("PassLookupNotice"));
             if ((pos >= 0) && (pos < passwordLookupNotice.Items.Count))
             {
                 passwordLookupNotice.SelectedIndex = pos;

@@ -26,6 +26,34 @@ namespace RumpusControl.Tests
         }
 
         [Fact]
+        public void NoAccountsYetAndAnEmptyHistoryBoxSave()
+        {
+            using (Drive drive = new Drive())
+            {
+                string conf = drive.Map(@"C:\Rumpus\Config\Rumpus.conf");
+                File.Copy(drive.Map(@"C:\Rumpus\ApplicationFiles\Rumpus.conf"), conf);
+                File.WriteAllText(drive.Map(@"C:\Rumpus\Config\Rumpus.users"), "");
+                using (frmNetworkSettings form = new frmNetworkSettings())
+                {
+                    Modal.CloseAll(() => Call(form, "frmNetworkSettings_Load"));
+                    Field<TextBox>(form, "textHistoryTime").Text = "";
+                    Modal.CloseAll(() => Call(form, "OK_Click"));
+                }
+                Assert.Contains("RetainFileHistory 0\n", File.ReadAllText(conf));
+                using (frmAdminOptions form = new frmAdminOptions())
+                {
+                    Call(form, "frmAdminOptions_Load");
+                    Call(form, "OK_Click");
+                }
+                using (frmWebConfig form = new frmWebConfig())
+                {
+                    Call(form, "frmWebConfig_Load");
+                    Call(form, "buttonOK_Click");
+                }
+            }
+        }
+
+        [Fact]
         public void TransfersLogSetToNoShowsLogSuspended()
         {
             using (Drive drive = new Drive())
