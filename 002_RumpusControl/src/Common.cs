@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.IO.Pipes;
 using System.Net;
@@ -240,6 +241,16 @@ namespace RumpusControl
                 }
             }
             return forms;
+        }
+
+        /// <summary>
+        /// True for a full "#RRGGBB" text, the only form the color swatches are painted from, so
+        /// ColorTranslator.FromHtml is never handed partly typed or non-hex text.
+        /// </summary>
+        public static bool IsHtmlColor(string text)
+        {
+            int rgb;
+            return text.Length == 7 && text.StartsWith("#") && int.TryParse(text.Substring(1), NumberStyles.AllowHexSpecifier, null, out rgb);
         }
 
         /// <summary>

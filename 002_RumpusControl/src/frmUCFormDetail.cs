@@ -287,11 +287,20 @@ namespace RumpusControl
                                 formFieldTextColor.Text = "#000000";
                             }
                             // ColorTranslator.FromHtml throws on text it cannot parse, so a
-                            // malformed color value in the file stops the dialog while it is being
-                            // built.
-                            picboxBorderColor.BackColor = ColorTranslator.FromHtml(formBorderColor.Text);
-                            picboxBackgroundColor.BackColor = ColorTranslator.FromHtml(formBackgroundColor.Text);
-                            picboxFieldTextColor.BackColor = ColorTranslator.FromHtml(formFieldTextColor.Text);
+                            // malformed color value in the file leaves its swatch unpainted and
+                            // the dialog opens to correct it.
+                            if (Common.IsHtmlColor(formBorderColor.Text))
+                            {
+                                picboxBorderColor.BackColor = ColorTranslator.FromHtml(formBorderColor.Text);
+                            }
+                            if (Common.IsHtmlColor(formBackgroundColor.Text))
+                            {
+                                picboxBackgroundColor.BackColor = ColorTranslator.FromHtml(formBackgroundColor.Text);
+                            }
+                            if (Common.IsHtmlColor(formFieldTextColor.Text))
+                            {
+                                picboxFieldTextColor.BackColor = ColorTranslator.FromHtml(formFieldTextColor.Text);
+                            }
                             // Read in the field lines that follow.
                             i++;
                             while (i < lines.Length)
@@ -1073,12 +1082,11 @@ namespace RumpusControl
 
         private void formBorderColor_TextChanged(object sender, EventArgs e)
         {
-            // The swatch only updates once the text is exactly seven characters and begins with
-            // '#', so FromHtml is not called on partly typed text. Non-hex digits of that length
-            // can still throw.
+            // The swatch only updates once the text is a full "#RRGGBB", so FromHtml is not called
+            // on partly typed or non-hex text.
             if (formBorderColor.TextLength == 7)
             {
-                if (formBorderColor.Text.StartsWith("#"))
+                if (Common.IsHtmlColor(formBorderColor.Text))
                 {
                     picboxBorderColor.BackColor = ColorTranslator.FromHtml(formBorderColor.Text);
                 }
@@ -1089,7 +1097,7 @@ namespace RumpusControl
         {
             if (formBackgroundColor.TextLength == 7)
             {
-                if (formBackgroundColor.Text.StartsWith("#"))
+                if (Common.IsHtmlColor(formBackgroundColor.Text))
                 {
                     picboxBackgroundColor.BackColor = ColorTranslator.FromHtml(formBackgroundColor.Text);
                 }
@@ -1100,7 +1108,7 @@ namespace RumpusControl
         {
             if (formFieldTextColor.TextLength == 7)
             {
-                if (formFieldTextColor.Text.StartsWith("#"))
+                if (Common.IsHtmlColor(formFieldTextColor.Text))
                 {
                     picboxFieldTextColor.BackColor = ColorTranslator.FromHtml(formFieldTextColor.Text);
                 }

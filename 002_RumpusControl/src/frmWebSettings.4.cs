@@ -11,49 +11,49 @@ namespace RumpusControl
 		{
 			// The preview updates only once the text has the full "#RRGGBB" form, so partial input
 			// such as "#1A" is never passed to ColorTranslator.FromHtml.
-			if (textButtonLabelText.TextLength == 7 && textButtonLabelText.Text.StartsWith("#"))
+			if (Common.IsHtmlColor(textButtonLabelText.Text))
 			{
 				pbButtonLabelText.BackColor = ColorTranslator.FromHtml(textButtonLabelText.Text);
 			}
 		}
 		private void textButtonHighlight_TextChanged(object sender, EventArgs e)
 		{
-			if (textButtonHighlight.TextLength == 7 && textButtonHighlight.Text.StartsWith("#"))
+			if (Common.IsHtmlColor(textButtonHighlight.Text))
 			{
 				pbButtonHighlight.BackColor = ColorTranslator.FromHtml(textButtonHighlight.Text);
 			}
 		}
 		private void textProgressBorder_TextChanged(object sender, EventArgs e)
 		{
-			if (textProgressBorder.TextLength == 7 && textProgressBorder.Text.StartsWith("#"))
+			if (Common.IsHtmlColor(textProgressBorder.Text))
 			{
 				pbProgressBorder.BackColor = ColorTranslator.FromHtml(textProgressBorder.Text);
 			}
 		}
 		private void textProgressBackground_TextChanged(object sender, EventArgs e)
 		{
-			if (textProgressBackground.TextLength == 7 && textProgressBackground.Text.StartsWith("#"))
+			if (Common.IsHtmlColor(textProgressBackground.Text))
 			{
 				pbProgressBackground.BackColor = ColorTranslator.FromHtml(textProgressBackground.Text);
 			}
 		}
 		private void textProgressBarLeft_TextChanged(object sender, EventArgs e)
 		{
-			if (textProgressBarLeft.TextLength == 7 && textProgressBarLeft.Text.StartsWith("#"))
+			if (Common.IsHtmlColor(textProgressBarLeft.Text))
 			{
 				pbProgressBarLeft.BackColor = ColorTranslator.FromHtml(textProgressBarLeft.Text);
 			}
 		}
 		private void textProgressBarRight_TextChanged(object sender, EventArgs e)
 		{
-			if (textProgressBarRight.TextLength == 7 && textProgressBarRight.Text.StartsWith("#"))
+			if (Common.IsHtmlColor(textProgressBarRight.Text))
 			{
 				pbProgressBarRight.BackColor = ColorTranslator.FromHtml(textProgressBarRight.Text);
 			}
 		}
 		private void textProgressText_TextChanged(object sender, EventArgs e)
 		{
-			if (textProgressText.TextLength == 7 && textProgressText.Text.StartsWith("#"))
+			if (Common.IsHtmlColor(textProgressText.Text))
 			{
 				pbProgressText.BackColor = ColorTranslator.FromHtml(textProgressText.Text);
 			}
@@ -65,7 +65,7 @@ namespace RumpusControl
 		/// </summary>
 		private void textThumbnailHighlightColor_TextChanged(object sender, EventArgs e)
 		{
-			if (textThumbnailHighlightColor.TextLength == 7 && textThumbnailHighlightColor.Text.StartsWith("#"))
+			if (Common.IsHtmlColor(textThumbnailHighlightColor.Text))
 			{
 				pbThumbnailColor.BackColor = ColorTranslator.FromHtml(textThumbnailHighlightColor.Text);
 			}
@@ -137,11 +137,12 @@ namespace RumpusControl
 		{
 			int returnedInt = 0;
 
-			if (! (char.IsControl(e.KeyChar) || char.IsDigit(e.KeyChar)) )
+			// Only digits that keep the number from 1 to 10 are taken, besides control keys.
+			if (! char.IsControl(e.KeyChar))
 			{
-				int.TryParse(txtFileUploadAmt.Text, out returnedInt);
+				int.TryParse(txtFileUploadAmt.Text.Remove(txtFileUploadAmt.SelectionStart, txtFileUploadAmt.SelectionLength).Insert(txtFileUploadAmt.SelectionStart, e.KeyChar.ToString()), out returnedInt);
 
-				if (returnedInt >= 1 && returnedInt <= 10)
+				if (! (char.IsDigit(e.KeyChar) && returnedInt >= 1 && returnedInt <= 10))
 				{
 					e.Handled = true;
 				}

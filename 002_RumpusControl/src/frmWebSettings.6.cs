@@ -161,7 +161,7 @@ namespace RumpusControl
         /// </summary>
         private void showColor(TextBox box, PictureBox swatch)
         {
-            if (box.TextLength == 7 && box.Text.StartsWith("#"))
+            if (Common.IsHtmlColor(box.Text))
             {
                 swatch.BackColor = ColorTranslator.FromHtml(box.Text);
             }

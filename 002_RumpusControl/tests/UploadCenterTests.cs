@@ -34,6 +34,20 @@ namespace RumpusControl.Tests
         }
 
         [Fact]
+        public void MalformedColoursLeaveTheFormOpen()
+        {
+            using (Drive drive = new Drive())
+            {
+                File.WriteAllText(drive.Map(@"C:\Rumpus\Config\Rumpus.ucd"), "+Photos\t" + Header.Replace("#000000\t#FFFFFF", "#00000G\t#FFFFFF"));
+                using (frmUCFormDetail detail = new frmUCFormDetail("Photos"))
+                {
+                    Field<TextBox>(detail, "formBackgroundColor").Text = "#GGGGGG";
+                    Assert.Equal("#00000G", Field<TextBox>(detail, "formBorderColor").Text);
+                }
+            }
+        }
+
+        [Fact]
         public void FieldsKeepTheirListNamesOwnValidationAndOneLineNotes()
         {
             using (Drive drive = new Drive())

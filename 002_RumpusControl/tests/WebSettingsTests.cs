@@ -46,6 +46,27 @@ namespace RumpusControl.Tests
         }
 
         [Fact]
+        public void TypedUploadCountAndColoursAreChecked()
+        {
+            using (Drive drive = new Drive())
+            using (frmWebSettings form = Open(drive))
+            {
+                TextBox count = Field<TextBox>(form, "txtFileUploadAmt");
+                count.Text = "";
+                KeyPressEventArgs letter = new KeyPressEventArgs('x');
+                Call(count, "OnKeyPress", letter);
+                count.Text = "1";
+                count.SelectionStart = 1;
+                KeyPressEventArgs digit = new KeyPressEventArgs('5');
+                Call(count, "OnKeyPress", digit);
+                Assert.True(letter.Handled);
+                Assert.True(digit.Handled);
+                Field<TextBox>(form, "textButtonLabelText").Text = "#GGGGGG";
+                Field<TextBox>(form, "textHeaderBack1").Text = "#GGGGGG";
+            }
+        }
+
+        [Fact]
         public void ActionListAndIndexMaps()
         {
             using (Drive drive = new Drive())
