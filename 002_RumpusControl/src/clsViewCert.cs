@@ -627,8 +627,9 @@ namespace RumpusControl
             byte[] buffer = encoding.GetBytes(tokenSeparator);
 
 
-            // FileMode.Open throws if the file is missing, so callers check File.Exists first.
-            using (FileStream fs = new FileStream(path, FileMode.Open))
+            // FileMode.Open throws if the file is missing, so callers check File.Exists first. The
+            // log is opened for reading and shared with the server, which may be writing to it.
+            using (FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {
                 Int64 tokenCounter = 0;
 
