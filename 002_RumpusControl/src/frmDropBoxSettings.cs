@@ -417,6 +417,7 @@ namespace RumpusControl
 			textDBAccessKeyword.Enabled = false;
 			labelDestFolder.Enabled = false;
 			textDestFolder.Enabled = false;
+			pbFolderSelect.Enabled = false;
 			labelUCForm.Enabled = false;
 			cboUCForms.Enabled = false;
 			cbRequireFiles.Enabled = false;
@@ -434,6 +435,7 @@ namespace RumpusControl
 			textDBAccessKeyword.Enabled = true;
 			labelDestFolder.Enabled = true;
 			textDestFolder.Enabled = true;
+			pbFolderSelect.Enabled = true;
 			labelUCForm.Enabled = true;
 			cboUCForms.Enabled = true;
 			cbRequireFiles.Enabled = true;
@@ -646,9 +648,7 @@ namespace RumpusControl
 			// Starts the browser at the folder already entered.
 			dialog.SelectedPath = textDestFolder.Text;
 			
-			dialog.ShowDialog();
-			
-			if (dialog.SelectedPath != "")
+			if (dialog.ShowDialog() == DialogResult.OK && dialog.SelectedPath != "")
 			{
 				// see if the dialog ends with a slash
 				if (dialog.SelectedPath.EndsWith("\\") == true)

@@ -3,6 +3,7 @@ using System.IO;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Diagnostics;
+using System.Text.RegularExpressions;
 
 
 namespace RumpusControl
@@ -33,10 +34,10 @@ namespace RumpusControl
             string ip;
             string portsInfo;
             ip = cLib.LocalIPAddress();
-            // Addresses starting with 192.168, 172. or 10. are treated as behind a router and get
-            // forwarding advice (first GetPortsDesc argument true); any other address is described
-            // as directly on the Internet.
-            if (ip.StartsWith("192.168") || ip.StartsWith("172.") || ip.StartsWith("10."))
+            // Addresses starting with 192.168, 172.16 to 172.31 or 10. are treated as behind a
+            // router and get forwarding advice (first GetPortsDesc argument true); any other
+            // address is described as directly on the Internet.
+            if (ip.StartsWith("192.168") || Regex.IsMatch(ip, @"^172\.(1[6-9]|2[0-9]|3[01])\.") || ip.StartsWith("10."))
             {
                 portsInfo = "This server is on a private network which is bridged to the internet. Your router will need to be configured to allow and forward connections from the outside Internet to this server's local IP address.\n\n" +
                             cLib.GetPortsDesc(true, cLib.Prefs_GetValue_Bool("EnableHTTPS"), cLib.Prefs_GetValue_Bool("EnableImplicitFTPS"),
@@ -129,7 +130,8 @@ namespace RumpusControl
             start.CreateNoWindow = true;
 
             // Start the process.
-            StreamReader sr = System.Diagnostics.Process.Start(start).StandardOutput;
+            Process process = System.Diagnostics.Process.Start(start);
+            StreamReader sr = process.StandardOutput;
             while (!sr.EndOfStream)
             {
                 currentIP = sr.ReadLine();
@@ -139,6 +141,7 @@ namespace RumpusControl
                     break;
                 }
             }
+            process.Dispose();
             return ip2;
         }
 

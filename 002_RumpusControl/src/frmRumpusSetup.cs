@@ -110,10 +110,10 @@ namespace RumpusControl
             else
             {
                 // Order matters here. The template and config copies come before Prefs_Load, so
-                // the load reads the freshly copied Rumpus.conf. File.Copy without overwrite
-                // throws if that file already exists.
+                // the load reads the freshly copied Rumpus.conf, which replaces one left by an
+                // earlier attempt.
                 this.cLib.CopyWFMTemplateFiles(@"C:\Rumpus\WFMTemplates\", 0, true, 0, 120, 90);
-                File.Copy(@"C:\Rumpus\ApplicationFiles\Rumpus.conf", @"C:\Rumpus\Config\Rumpus.conf");
+                File.Copy(@"C:\Rumpus\ApplicationFiles\Rumpus.conf", @"C:\Rumpus\Config\Rumpus.conf", true);
                 this.cLib.Prefs_Load();
                 // The users file is written before the preference values are set. Prefs_Save runs
                 // last, so nothing is saved until every value has been set.
