@@ -96,7 +96,7 @@ namespace RumpusControl
                 change = true;
             if (chkAdminUserOptions.Checked != cLib.Prefs_GetValue_Bool("AdminUserOptions"))
                 change = true;
-            if (cbDefaultUserAcct.Text != cLib.Prefs_GetValue_Str("DefaultAdminUserAcct"))
+            if (cbDefaultUserAcct.SelectedIndex >= 0 && cbDefaultUserAcct.SelectedItem.ToString() != cLib.Prefs_GetValue_Str("DefaultAdminUserAcct"))
                 change = true;
             if (rbAutoAssignHomeFolders.Checked != cLib.Prefs_GetValue_Bool("AdminNameIsHomeFolder"))
                 change = true;
@@ -116,7 +116,11 @@ namespace RumpusControl
                 cLib.Prefs_SetValue_Bool("AdminWelcomeMessage", chkAdminWelcome.Checked);
                 cLib.Prefs_SetValue_Bool("AdminFormsNotices", chkAdminForms.Checked);
                 cLib.Prefs_SetValue_Bool("AdminUserOptions", chkAdminUserOptions.Checked);
-                cLib.Prefs_SetValue_Str("DefaultAdminUserAcct", cbDefaultUserAcct.Text);
+                // With no accounts nothing is selected, and the stored account is kept.
+                if (cbDefaultUserAcct.SelectedIndex >= 0)
+                {
+                    cLib.Prefs_SetValue_Str("DefaultAdminUserAcct", cbDefaultUserAcct.SelectedItem.ToString());
+                }
                 cLib.Prefs_SetValue_Bool("AdminNameIsHomeFolder", rbAutoAssignHomeFolders.Checked);
                 cLib.Prefs_SetValue_IntStr("AdminExpirationDaysDefualt", textAcctExp.Text);
 

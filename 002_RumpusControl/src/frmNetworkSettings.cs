@@ -1216,7 +1216,11 @@ namespace RumpusControl
 				}
 			}
 
-			cLib.Prefs_SetValue_Str("SuperUser", cbSuperAdmin.Text);
+			// With no accounts nothing is selected, and the stored super user is kept.
+			if (cbSuperAdmin.SelectedIndex >= 0)
+			{
+				cLib.Prefs_SetValue_Str("SuperUser", cbSuperAdmin.SelectedItem.ToString());
+			}
 			if (chkEnableWebUserAM.Checked)
 			{
 				cLib.Prefs_SetValue_Bool("EnableRemoteUserAdmin", chkEnableWebUserAM.Checked);

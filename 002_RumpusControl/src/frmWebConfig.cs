@@ -108,7 +108,11 @@ namespace RumpusControl
 
             cLib.Prefs_SetValue_Bool("SelfRegEnable", chkAllowSelfReg.Checked);
             cLib.Prefs_SetValue_Str("SelfRegPINNotice", cboVerificationNotice.SelectedItem.ToString());
-            cLib.Prefs_SetValue_Str("SelfRegUserAccount", cboUserAccount.Text);
+            // With no accounts nothing is selected, and the stored account is kept.
+            if (cboUserAccount.SelectedIndex >= 0)
+            {
+                cLib.Prefs_SetValue_Str("SelfRegUserAccount", cboUserAccount.SelectedItem.ToString());
+            }
             cLib.Prefs_SetValue_Str("SelfRegNewUserNotice", cboNewAccountNotice.SelectedItem.ToString());
 
             cLib.Prefs_SetValue_Bool("PubFolderEnable", cbEnablePublicAccessFolder.Checked);

@@ -33,6 +33,7 @@ namespace RumpusControl.Tests
                 string conf = drive.Map(@"C:\Rumpus\Config\Rumpus.conf");
                 File.Copy(drive.Map(@"C:\Rumpus\ApplicationFiles\Rumpus.conf"), conf);
                 File.WriteAllText(drive.Map(@"C:\Rumpus\Config\Rumpus.users"), "");
+                new Common().updateConfigFile("SuperUser", "\"admin\"");
                 using (frmNetworkSettings form = new frmNetworkSettings())
                 {
                     Modal.CloseAll(() => Call(form, "frmNetworkSettings_Load"));
@@ -40,6 +41,7 @@ namespace RumpusControl.Tests
                     Modal.CloseAll(() => Call(form, "OK_Click"));
                 }
                 Assert.Contains("RetainFileHistory 0\n", File.ReadAllText(conf));
+                Assert.Contains("SuperUser \"admin\"\n", File.ReadAllText(conf));
                 using (frmAdminOptions form = new frmAdminOptions())
                 {
                     Call(form, "frmAdminOptions_Load");
