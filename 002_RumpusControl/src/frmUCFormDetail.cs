@@ -1084,34 +1084,25 @@ namespace RumpusControl
         {
             // The swatch only updates once the text is a full "#RRGGBB", so FromHtml is not called
             // on partly typed or non-hex text.
-            if (formBorderColor.TextLength == 7)
+            if (Common.IsHtmlColor(formBorderColor.Text))
             {
-                if (Common.IsHtmlColor(formBorderColor.Text))
-                {
-                    picboxBorderColor.BackColor = ColorTranslator.FromHtml(formBorderColor.Text);
-                }
+                picboxBorderColor.BackColor = ColorTranslator.FromHtml(formBorderColor.Text);
             }
         }
 
         private void formBackgroundColor_TextChanged(object sender, EventArgs e)
         {
-            if (formBackgroundColor.TextLength == 7)
+            if (Common.IsHtmlColor(formBackgroundColor.Text))
             {
-                if (Common.IsHtmlColor(formBackgroundColor.Text))
-                {
-                    picboxBackgroundColor.BackColor = ColorTranslator.FromHtml(formBackgroundColor.Text);
-                }
+                picboxBackgroundColor.BackColor = ColorTranslator.FromHtml(formBackgroundColor.Text);
             }
         }
 
         private void formFieldTextColor_TextChanged(object sender, EventArgs e)
         {
-            if (formFieldTextColor.TextLength == 7)
+            if (Common.IsHtmlColor(formFieldTextColor.Text))
             {
-                if (Common.IsHtmlColor(formFieldTextColor.Text))
-                {
-                    picboxFieldTextColor.BackColor = ColorTranslator.FromHtml(formFieldTextColor.Text);
-                }
+                picboxFieldTextColor.BackColor = ColorTranslator.FromHtml(formFieldTextColor.Text);
             }
         }
     }
