@@ -163,36 +163,36 @@ namespace MaxAuth
             return escaped.ToString();
         }
 
-        static void OutputUserInfo(LdapConnection ldapConnection, string usersLdapCollection, string query,
-            string user, string mailAttribute, string groupAttribute, string homeDirectory, string defaultDomain)
+        static void OutputUserInfo(LdapConnection ldapConnection, string usersContainer, string query,
+            string user, string mailAttribute, string groupAttribute, string homeDirectoryAttribute, string baseDN)
         {
             string response = "";
             int numGroups = 0;
-            // defaultDomain is the path from the LDAP URL, passed in by RunOptions; it is appended
-            // to the users container, so "OU=People" with base "DC=x,DC=y" searches
+            // baseDN is the path from the LDAP URL, passed in by RunOptions; it is appended to the
+            // users container, so "OU=People" with base "DC=x,DC=y" searches
             // "OU=People,DC=x,DC=y".
-            if (usersLdapCollection.Length == 0) {
-                usersLdapCollection = defaultDomain;
-            } else if (defaultDomain.Length > 0) {
-                usersLdapCollection += ",";
-                usersLdapCollection += defaultDomain;
+            if (usersContainer.Length == 0) {
+                usersContainer = baseDN;
+            } else if (baseDN.Length > 0) {
+                usersContainer += ",";
+                usersContainer += baseDN;
             }
             // The user name is escaped for the filter here, but the bind DN in RunOptions takes it
             // unescaped.
             query = query.Replace("<UserName>", EscapeLdapFilterValue(user));
             SearchResponse searchResp = (SearchResponse)ldapConnection.SendRequest(
                 new SearchRequest(
-                    usersLdapCollection,
+                    usersContainer,
                     query,
                     SearchScope.Subtree,
-                    new string[] { mailAttribute, groupAttribute, homeDirectory }
+                    new string[] { mailAttribute, groupAttribute, homeDirectoryAttribute }
                 )
             );
             // Zero matches and several matches are both refused, so an ambiguous query never picks
             // an arbitrary entry. The message already carries the Allow/Error tags and is printed
             // as is by the generic catch.
             if (searchResp.Entries.Count != 1) {
-                throw new System.Exception("<Allow>false</Allow><Error>Couldn't find user under " + usersLdapCollection
+                throw new System.Exception("<Allow>false</Allow><Error>Couldn't find user under " + usersContainer
                     + " using query " + query + ".</Error>");
             }
             SearchResultEntry entry = searchResp.Entries[0];
@@ -203,9 +203,9 @@ namespace MaxAuth
                     response += "<EMail>" + (string)(entry.Attributes[mailAttribute].GetValues(typeof(string)))[0] + "</EMail>";
                 }
             }
-            if (entry.Attributes.Contains(homeDirectory)) {
-                if (entry.Attributes[homeDirectory].Count != 0) {
-                    response += "<HomeF>" + (string)(entry.Attributes[homeDirectory].GetValues(typeof(string)))[0] + "</HomeF>";
+            if (entry.Attributes.Contains(homeDirectoryAttribute)) {
+                if (entry.Attributes[homeDirectoryAttribute].Count != 0) {
+                    response += "<HomeF>" + (string)(entry.Attributes[homeDirectoryAttribute].GetValues(typeof(string)))[0] + "</HomeF>";
                 }
             }
             if (entry.Attributes.Contains(groupAttribute)) {
