@@ -35,7 +35,7 @@ namespace RumpusControl
                 cbDefaultUserAcct.Items.Add(u);
             }
             string defUser;
-            int cl;
+            int defUserIndex;
 
             chkAdminPrivliges.Checked = cLib.Prefs_GetValue_Bool("AdminPrivileges");
             chkAdminFolderSet.Checked = cLib.Prefs_GetValue_Bool("AdminFolderSet");
@@ -47,12 +47,12 @@ namespace RumpusControl
             defUser = cLib.Prefs_GetValue_Str("DefaultAdminUserAcct");
             // FindStringExact returns -1 when the saved account is not in the list, so the first
             // account is selected instead; with no accounts at all nothing is selected.
-            cl = cbDefaultUserAcct.FindStringExact(defUser);
-            if (cl < 0 && cbDefaultUserAcct.Items.Count > 0)
+            defUserIndex = cbDefaultUserAcct.FindStringExact(defUser);
+            if (defUserIndex < 0 && cbDefaultUserAcct.Items.Count > 0)
             {
-                cl = 0;
+                defUserIndex = 0;
             }
-            cbDefaultUserAcct.SelectedIndex = cl;
+            cbDefaultUserAcct.SelectedIndex = defUserIndex;
 
             // A true AdminNameIsHomeFolder means home folders are always created per user, so it
             // maps to the auto-assign button.

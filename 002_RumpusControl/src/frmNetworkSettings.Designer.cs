@@ -137,7 +137,7 @@ namespace RumpusControl
             this.gbFTPS = new System.Windows.Forms.GroupBox();
             this.txtImplicitFTPSPort = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
-            this.chkImplicitSFTP = new System.Windows.Forms.CheckBox();
+            this.chkImplicitFTPS = new System.Windows.Forms.CheckBox();
             this.chkEnableFTPS = new System.Windows.Forms.CheckBox();
             this.gbHTTPS = new System.Windows.Forms.GroupBox();
             this.chkEnableStrictTransport = new System.Windows.Forms.CheckBox();
@@ -148,7 +148,7 @@ namespace RumpusControl
             this.labelOpenSSLVer = new System.Windows.Forms.Label();
             this.btnLoadCert = new System.Windows.Forms.Button();
             this.btnGenCert = new System.Windows.Forms.Button();
-            this.mailType = new System.Windows.Forms.TabPage();
+            this.tabEmail = new System.Windows.Forms.TabPage();
             this.buttonTestEmail = new System.Windows.Forms.Button();
             this.cbUseTLS = new System.Windows.Forms.CheckBox();
             this.labelAdminEmail = new System.Windows.Forms.Label();
@@ -204,7 +204,7 @@ namespace RumpusControl
             this.gbSSLOptions.SuspendLayout();
             this.gbFTPS.SuspendLayout();
             this.gbHTTPS.SuspendLayout();
-            this.mailType.SuspendLayout();
+            this.tabEmail.SuspendLayout();
             this.tabBasics.SuspendLayout();
             this.gbPorts.SuspendLayout();
             this.tabControl1.SuspendLayout();
@@ -1449,7 +1449,7 @@ namespace RumpusControl
             // 
             this.gbFTPS.Controls.Add(this.txtImplicitFTPSPort);
             this.gbFTPS.Controls.Add(this.label2);
-            this.gbFTPS.Controls.Add(this.chkImplicitSFTP);
+            this.gbFTPS.Controls.Add(this.chkImplicitFTPS);
             this.gbFTPS.Controls.Add(this.chkEnableFTPS);
             this.gbFTPS.Font = new System.Drawing.Font("Segoe UI", 7F);
             this.gbFTPS.Location = new System.Drawing.Point(368, 70);
@@ -1479,16 +1479,16 @@ namespace RumpusControl
             this.label2.TabIndex = 12;
             this.label2.Text = "Implicit FTPS Port:";
             // 
-            // chkImplicitSFTP
+            // chkImplicitFTPS
             // 
-            this.chkImplicitSFTP.AutoSize = true;
-            this.chkImplicitSFTP.Font = new System.Drawing.Font("Segoe UI", 8F);
-            this.chkImplicitSFTP.Location = new System.Drawing.Point(44, 52);
-            this.chkImplicitSFTP.Name = "chkImplicitSFTP";
-            this.chkImplicitSFTP.Size = new System.Drawing.Size(159, 17);
-            this.chkImplicitSFTP.TabIndex = 11;
-            this.chkImplicitSFTP.Text = "Enable Implicit Secure FTP";
-            this.chkImplicitSFTP.UseVisualStyleBackColor = true;
+            this.chkImplicitFTPS.AutoSize = true;
+            this.chkImplicitFTPS.Font = new System.Drawing.Font("Segoe UI", 8F);
+            this.chkImplicitFTPS.Location = new System.Drawing.Point(44, 52);
+            this.chkImplicitFTPS.Name = "chkImplicitFTPS";
+            this.chkImplicitFTPS.Size = new System.Drawing.Size(159, 17);
+            this.chkImplicitFTPS.TabIndex = 11;
+            this.chkImplicitFTPS.Text = "Enable Implicit Secure FTP";
+            this.chkImplicitFTPS.UseVisualStyleBackColor = true;
             // 
             // chkEnableFTPS
             // 
@@ -1601,27 +1601,27 @@ namespace RumpusControl
             this.btnGenCert.UseVisualStyleBackColor = true;
             this.btnGenCert.Click += new System.EventHandler(this.btnGenCert_Click);
             // 
-            // mailType
+            // tabEmail
             // 
-            this.mailType.BackColor = System.Drawing.SystemColors.Control;
-            this.mailType.Controls.Add(this.SMTPMailIsUserSpecific);
-            this.mailType.Controls.Add(this.buttonTestEmail);
-            this.mailType.Controls.Add(this.cbUseTLS);
-            this.mailType.Controls.Add(this.labelAdminEmail);
-            this.mailType.Controls.Add(this.textAdminEmail);
-            this.mailType.Controls.Add(this.textEmailPassword);
-            this.mailType.Controls.Add(this.textEmailUsername);
-            this.mailType.Controls.Add(this.textEmailPort);
-            this.mailType.Controls.Add(this.textEmailServer);
-            this.mailType.Controls.Add(this.labelEmailPassword);
-            this.mailType.Controls.Add(this.labelEmailUsername);
-            this.mailType.Controls.Add(this.labelEmailPort);
-            this.mailType.Controls.Add(this.labelEmailServer);
-            this.mailType.Location = new System.Drawing.Point(4, 22);
-            this.mailType.Name = "mailType";
-            this.mailType.Size = new System.Drawing.Size(712, 354);
-            this.mailType.TabIndex = 7;
-            this.mailType.Text = "Email";
+            this.tabEmail.BackColor = System.Drawing.SystemColors.Control;
+            this.tabEmail.Controls.Add(this.SMTPMailIsUserSpecific);
+            this.tabEmail.Controls.Add(this.buttonTestEmail);
+            this.tabEmail.Controls.Add(this.cbUseTLS);
+            this.tabEmail.Controls.Add(this.labelAdminEmail);
+            this.tabEmail.Controls.Add(this.textAdminEmail);
+            this.tabEmail.Controls.Add(this.textEmailPassword);
+            this.tabEmail.Controls.Add(this.textEmailUsername);
+            this.tabEmail.Controls.Add(this.textEmailPort);
+            this.tabEmail.Controls.Add(this.textEmailServer);
+            this.tabEmail.Controls.Add(this.labelEmailPassword);
+            this.tabEmail.Controls.Add(this.labelEmailUsername);
+            this.tabEmail.Controls.Add(this.labelEmailPort);
+            this.tabEmail.Controls.Add(this.labelEmailServer);
+            this.tabEmail.Location = new System.Drawing.Point(4, 22);
+            this.tabEmail.Name = "tabEmail";
+            this.tabEmail.Size = new System.Drawing.Size(712, 354);
+            this.tabEmail.TabIndex = 7;
+            this.tabEmail.Text = "Email";
             // 
             // buttonTestEmail
             // 
@@ -1913,7 +1913,7 @@ namespace RumpusControl
             // tabControl1
             // 
             this.tabControl1.Controls.Add(this.tabBasics);
-            this.tabControl1.Controls.Add(this.mailType);
+            this.tabControl1.Controls.Add(this.tabEmail);
             this.tabControl1.Controls.Add(this.tabSecure);
             this.tabControl1.Controls.Add(this.tabPreferences);
             this.tabControl1.Controls.Add(this.tabRemote);
@@ -2000,8 +2000,8 @@ namespace RumpusControl
             this.gbFTPS.PerformLayout();
             this.gbHTTPS.ResumeLayout(false);
             this.gbHTTPS.PerformLayout();
-            this.mailType.ResumeLayout(false);
-            this.mailType.PerformLayout();
+            this.tabEmail.ResumeLayout(false);
+            this.tabEmail.PerformLayout();
             this.tabBasics.ResumeLayout(false);
             this.tabBasics.PerformLayout();
             this.gbPorts.ResumeLayout(false);
@@ -2094,7 +2094,7 @@ namespace RumpusControl
         private System.Windows.Forms.GroupBox gbFTPS;
         private System.Windows.Forms.TextBox txtImplicitFTPSPort;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.CheckBox chkImplicitSFTP;
+        private System.Windows.Forms.CheckBox chkImplicitFTPS;
         private System.Windows.Forms.CheckBox chkEnableFTPS;
         private System.Windows.Forms.GroupBox gbHTTPS;
         private System.Windows.Forms.CheckBox chkEnableStrictTransport;
@@ -2105,7 +2105,7 @@ namespace RumpusControl
         private System.Windows.Forms.Label labelOpenSSLVer;
         private System.Windows.Forms.Button btnLoadCert;
         private System.Windows.Forms.Button btnGenCert;
-        private System.Windows.Forms.TabPage mailType;
+        private System.Windows.Forms.TabPage tabEmail;
         private System.Windows.Forms.Button buttonTestEmail;
         private System.Windows.Forms.CheckBox cbUseTLS;
         private System.Windows.Forms.Label labelAdminEmail;

@@ -27,7 +27,7 @@ namespace RumpusControl
             public Int32 NoticeType;
             public Int32 SendOneNotice;
             public NoticeEMail EMail;
-        }; /* end struct Prefs_NoticeTypeStruct */
+        }; /* end struct NoticeTypeStruct */
 
         [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi)]
         public struct NoticeEMail
@@ -94,7 +94,7 @@ namespace RumpusControl
 		/// member, and only the member last written holds meaningful data.
 		/// </summary>
 		[StructLayout(LayoutKind.Explicit)]
-		public struct Anonymous_b7d659f1_d23d_4397_809e_c7c96679b326
+		public struct NoticeUnion
 		{
 			[FieldOffset(0)]
 			public NoticeEMail EMail;
@@ -151,8 +151,8 @@ namespace RumpusControl
 		private void frmNetworkSettings_Load(object sender, System.EventArgs e)
 		{
 			int tmp = 0;
-			String tmpStr = "";
-			bool is_addr_defined = true;
+			String superUser = "";
+			bool useLdapDefaults = true;
 
 			// Load the list of users into combo boxes
 			System.Collections.Generic.List<string> slist = cLib.getUsersList();
@@ -224,7 +224,7 @@ namespace RumpusControl
 			chkEnableStrictTransport.Checked = cLib.Prefs_GetValue_Bool("EnableStrictTransportSecurity");
 
 			chkEnableFTPS.Checked = cLib.Prefs_GetValue_Bool("EnableFTPS");
-			chkImplicitSFTP.Checked = cLib.Prefs_GetValue_Bool("EnableImplicitFTPS");
+			chkImplicitFTPS.Checked = cLib.Prefs_GetValue_Bool("EnableImplicitFTPS");
 			txtImplicitFTPSPort.Text = cLib.Prefs_GetValue_IntStr("ImplicitFTPSPort");
 
 			// The stored level is 1-based, so a stored 3 selects index 2. Anything outside 1..5
@@ -320,13 +320,13 @@ namespace RumpusControl
 			// Minutes. Zero is divisible by 1440, so it shows 0 Days.
 			if( ((historyRetainMins)%1440) == 0              )
 			{
-				textHistoryTime.Text = ((int)(historyRetainMins/1440)).ToString();
+				textHistoryTime.Text = (historyRetainMins/1440).ToString();
 				cboHistoryUnits.SelectedIndex = 2;		// Days
 
 			}
 			else if( ((historyRetainMins)%60) == 0               )
 			{
-				textHistoryTime.Text = ((int)(historyRetainMins/60)).ToString();
+				textHistoryTime.Text = (historyRetainMins/60).ToString();
 				cboHistoryUnits.SelectedIndex = 1;		// Hours
 			}
 			else
@@ -355,9 +355,9 @@ namespace RumpusControl
 					break;
 			}
 
-			tmpStr = cLib.Prefs_GetValue_Str("SuperUser");
+			superUser = cLib.Prefs_GetValue_Str("SuperUser");
 			// A stored super user missing from the user list falls back to the first user, if any.
-			idx = cbSuperAdmin.FindStringExact(tmpStr);
+			idx = cbSuperAdmin.FindStringExact(superUser);
 			if (idx < 0 && cbSuperAdmin.Items.Count > 0)
             {
 				idx = 0;
@@ -395,13 +395,13 @@ namespace RumpusControl
 						attributeMail.Text = ldap_opts[4];
 						attributeGroup.Text = ldap_opts[5];
 						attributeHomeDir.Text = ldap_opts[6];
-						is_addr_defined = false;
+						useLdapDefaults = false;
 					}
 				}
 			}
 
 			// This flag stays true whenever no usable LDAP.txt was read.
-			if (is_addr_defined)
+			if (useLdapDefaults)
 			{
 				connectionURL.Text = "";
 				bindDN.Text = "<UserName>";
@@ -416,8 +416,8 @@ namespace RumpusControl
 			if (File.Exists("C:\\Rumpus\\Config\\Rumpus.procid"))
 			{
 				// The daemon is running, ask it for its libversion string
-				string ss = "";
-				int err = cLib.RCTL_Command("libvers", ref ss, 1024);
+				string libversReply = "";
+				int err = cLib.RCTL_Command("libvers", ref libversReply, 1024);
 				if(err != 0)
                 {
 					labelOpenSSLVer.Text = "Start Service For Version";
@@ -426,7 +426,7 @@ namespace RumpusControl
                 {
 					// The reply is tab-separated and its first field is shown. A reply with fewer
 					// than two fields counts as unknown.
-					string[] libvers = ss.Split('\t');
+					string[] libvers = libversReply.Split('\t');
 					if(libvers.Length < 2)
                     {
 						labelOpenSSLVer.Text = "Version Unknown";
@@ -667,11 +667,10 @@ namespace RumpusControl
 
 			// The request is "extauthtest", the username, and the password, separated by tabs. A
 			// tab inside either value would shift the fields.
-			String response = "extauthtest\t" + userName + "\t" + password;
+			String request = "extauthtest\t" + userName + "\t" + password;
 			Common cLib = new Common();
 			String stringReply = "";
-			Int32 stringReplyLength = 256;
-			int err = cLib.RCTL_Command(response, ref stringReply, stringReplyLength);
+			int err = cLib.RCTL_Command(request, ref stringReply, 256);
 			if (err != 0)
 			{
 				System.Windows.Forms.MessageBox.Show("The test could not be executed. Make sure the Rumpus service is enabled and running.", "Unable To Execute Test", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -739,7 +738,7 @@ namespace RumpusControl
 			String serverAndPort = "";
 			String EHLO_or_HELO = "EHLO";
 			String stringReply = "";
-			String stringResponse = "";
+			String request = "";
 
 			if(textEmailPort.Text == "")
             {
@@ -751,7 +750,7 @@ namespace RumpusControl
             }
 			// The fields are server[:port], username, password, username again, admin address,
 			// server name, greeting, and T or F for TLS, in this fixed order.
-			stringResponse = "smtptest\t" + serverAndPort + "\t" +
+			request = "smtptest\t" + serverAndPort + "\t" +
 				textEmailUsername.Text + "\t" +
 				textEmailPassword.Text + "\t" +
 				textEmailUsername.Text + "\t" +
@@ -760,14 +759,14 @@ namespace RumpusControl
 				EHLO_or_HELO + "\t";
 			if(cbUseTLS.Checked)
             {
-				stringResponse = stringResponse + "T";
+				request = request + "T";
             }
 			else
             {
-				stringResponse = stringResponse + "F";
+				request = request + "F";
             }
 
-			int err = cLib.RCTL_Command(stringResponse, ref stringReply, 1024);
+			int err = cLib.RCTL_Command(request, ref stringReply, 1024);
 			if(err == 0)
             {
 				if(String.IsNullOrEmpty(stringReply))
@@ -781,8 +780,7 @@ namespace RumpusControl
 					if(stringReply.Contains("-7007"))
                     {
 						// Mail success case
-						String why = "Test Complete";
-						System.Windows.Forms.MessageBox.Show("The e-mail was sent without error to " + textAdminEmail.Text + ".  Please check your mailbox to confirm receipt of the test message.", why, MessageBoxButtons.OK, MessageBoxIcon.Information);
+						System.Windows.Forms.MessageBox.Show("The e-mail was sent without error to " + textAdminEmail.Text + ".  Please check your mailbox to confirm receipt of the test message.", "Test Complete", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
 					} else
                     {
@@ -911,7 +909,7 @@ namespace RumpusControl
         /// </summary>
         private void cboSSLOptions_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // if cboSSLOpts has not been initialized, return
+            // if cboSSLOptions has not been initialized, return
             if (cboSSLOptions.SelectedIndex == -1)
             {
                 return;
@@ -1052,16 +1050,16 @@ namespace RumpusControl
 			{
 				String reply = "";
 				int err = commonLib.RCTL_Command("tetherstats", ref reply, 1024);
-				long grr;
-				if (long.TryParse(reply, out grr))
+				long connectedUsers;
+				if (long.TryParse(reply, out connectedUsers))
 				{
-					if (grr == 1)
+					if (connectedUsers == 1)
 					{
 						labelClientCount.Text = "1 user is currently connected.";
 					}
 					else
 					{
-						labelClientCount.Text = grr.ToString() + " users are currently connected.";
+						labelClientCount.Text = connectedUsers.ToString() + " users are currently connected.";
 					}
 				}
 				else
@@ -1100,8 +1098,7 @@ namespace RumpusControl
 			cLib.Prefs_SetValue_Str("RootDirectory", textRootFolder.Text);
 
 			// Save mail settings
-			String savedMailServerStr = textEmailServer.Text + ":" + textEmailPort.Text;
-			cLib.Prefs_SetValue_Str("SMTPServer", savedMailServerStr);
+			cLib.Prefs_SetValue_Str("SMTPServer", textEmailServer.Text + ":" + textEmailPort.Text);
 			cLib.Prefs_SetValue_Str("SMTPUsername", textEmailUsername.Text);
 			cLib.Prefs_SetValue_Str("SMTPPassword", textEmailPassword.Text);
 			cLib.Prefs_SetValue_Str("SMTPAdminEMail", textAdminEmail.Text);
@@ -1115,7 +1112,7 @@ namespace RumpusControl
 			cLib.Prefs_SetValue_Bool("EnableStrictTransportSecurity", chkEnableStrictTransport.Checked);
 
 			cLib.Prefs_SetValue_Bool("EnableFTPS", chkEnableFTPS.Checked);
-			cLib.Prefs_SetValue_Bool("EnableImplicitFTPS", chkImplicitSFTP.Checked);
+			cLib.Prefs_SetValue_Bool("EnableImplicitFTPS", chkImplicitFTPS.Checked);
 			cLib.Prefs_SetValue_IntStr("ImplicitFTPSPort", txtImplicitFTPSPort.Text);
 			// Converts back to the stored 1-based level: index 2 is saved as 3.
 			cLib.Prefs_SetValue_Int("SSLSecurityLevel", cboSSLOptions.SelectedIndex+ 1);
@@ -1246,16 +1243,16 @@ namespace RumpusControl
 			bool mustRestart = false;
 			// The overlay covers the whole form. Update() paints it at once, since the save below
 			// runs on the UI thread and no repaint happens until the handler returns.
-			Label restarting = new Label();
-			restarting.Location = new Point(0, 0);
-			restarting.Size = new Size(this.Width, this.Height);
-			restarting.BackColor = Color.LightGray;
-			restarting.Visible = true;
-			restarting.Text = "Updating...";
-			restarting.TextAlign = ContentAlignment.MiddleCenter;
-			Controls.Add(restarting);
-			restarting.BringToFront();
-			restarting.Update();
+			Label updatingOverlay = new Label();
+			updatingOverlay.Location = new Point(0, 0);
+			updatingOverlay.Size = new Size(this.Width, this.Height);
+			updatingOverlay.BackColor = Color.LightGray;
+			updatingOverlay.Visible = true;
+			updatingOverlay.Text = "Updating...";
+			updatingOverlay.TextAlign = ContentAlignment.MiddleCenter;
+			Controls.Add(updatingOverlay);
+			updatingOverlay.BringToFront();
+			updatingOverlay.Update();
 
 			// Make sure root directory has trailing slash (as expected by daemon)
 			if (!textRootFolder.Text.EndsWith("\\"))
@@ -1272,7 +1269,7 @@ namespace RumpusControl
 			{
 				mustRestart = true;
 			}
-			if (chkImplicitSFTP.Checked != cLib.Prefs_GetValue_Bool("EnableImplicitFTPS"))
+			if (chkImplicitFTPS.Checked != cLib.Prefs_GetValue_Bool("EnableImplicitFTPS"))
 			{
 				mustRestart = true;
 			}
