@@ -29,11 +29,11 @@ namespace RumpusControl
 		{
 			Common cm = new Common();
 			string sSpecChr = cm.getConfigStringValue("PasswdMustIncSpecial");
-			string sms = cm.getConfigStringValue("PasswdMustBeChars");
-			int PasswordLen = 8;
-			if (!String.IsNullOrEmpty(sms))
+			string sPasswordLen = cm.getConfigStringValue("PasswdMustBeChars");
+			int PasswordLen = DEFAULT_PASSWORD_LENGTH;
+			if (!String.IsNullOrEmpty(sPasswordLen))
 			{
-				PasswordLen = Int32.Parse(sms);
+				PasswordLen = Int32.Parse(sPasswordLen);
 			}
 			// Lengths below 8 are raised to 8. A value that is not a number makes Int32.Parse
 			// throw.
@@ -82,7 +82,7 @@ namespace RumpusControl
 			throw new ArgumentOutOfRangeException("Password Length");
 		    if (String.IsNullOrEmpty(passwordCharacters))
 				throw new ArgumentOutOfRangeException("Password Characters");
-		    char[] allValidChars = new char[passwordLength];
+		    char[] password = new char[passwordLength];
 		    Random random = GetRandom();
 		    //Lets always generate a password that has 1 lowercase char, 1 uppercase char and 1 number.
 		    int nextIndex = 0;
@@ -90,18 +90,18 @@ namespace RumpusControl
 		    //Fill from position
 		    for (nextIndex = 0; nextIndex < passwordLength; nextIndex++)
 		    {
-				allValidChars[nextIndex] = passwordCharacters[random.Next(passwordCharacters.Length)];
+				password[nextIndex] = passwordCharacters[random.Next(passwordCharacters.Length)];
 		    }
 
 		    //Randomly put a lowercase char
 		    nextIndex = random.Next(passwordLength);
-		    allValidChars[nextIndex] = lowercaseChar[random.Next(lowercaseChar.Length)];
+		    password[nextIndex] = lowercaseChar[random.Next(lowercaseChar.Length)];
 		    nextIndex++;
 		    if (nextIndex >= passwordLength)
 			nextIndex -= passwordLength;
 
 		    //Randomly put an uppercase char
-		    allValidChars[nextIndex] = uppercaseChars[random.Next(uppercaseChars.Length)];
+		    password[nextIndex] = uppercaseChars[random.Next(uppercaseChars.Length)];
 		    // The digit lands three places after the uppercase letter, wrapping to the start. With
 		    // length 8 and the lowercase at 6, the uppercase goes to 7 and the digit to 2 (7+3-8).
 		    nextIndex += 3;
@@ -109,7 +109,7 @@ namespace RumpusControl
 			nextIndex -= passwordLength;
 
 		    //Randomly put a number
-		    allValidChars[nextIndex] = numChars[random.Next(numChars.Length)];
+		    password[nextIndex] = numChars[random.Next(numChars.Length)];
 
 			// A special character is placed when the set passed holds one.
 			if (passwordCharacters.IndexOfAny(specialChars.ToCharArray()) >= 0)
@@ -119,10 +119,10 @@ namespace RumpusControl
 				nextIndex++;
 				if (nextIndex >= passwordLength)
 					nextIndex -= passwordLength;
-				allValidChars[nextIndex] = specialChars[random.Next(specialChars.Length)];
+				password[nextIndex] = specialChars[random.Next(specialChars.Length)];
 
 			}
-		    return new String(allValidChars);
+		    return new String(password);
 		}
 
 		/* See the link for more information on the Secure Random Number Generator used in this method.

@@ -308,18 +308,18 @@ namespace RumpusControl
             domain.enabledDropShipping = false;
             domain.dsIncludeCC = false;
             domain.dsIncludeHistory = true;
-            domain.dsSendURLOpt = 0;
+            domain.dsSendURLOpt = DS_STYLE_EMAIL;
             domain.dsAutoDelete = 999;
             domain.dsExpMin = 0;
             domain.dsExpMax = 999;
             domain.dsExpDef = 28;
             domain.dsPickupNotice = "";
-            domain.dsPickupInterface = DS_STYLE_URL_ONLY;
+            domain.dsPickupInterface = DS_TYPE_DOWN_PAGE;
             domain.dsAllowPasswords = false;
             domain.dsRequirePasswords = false;
             domain.dsMobileSimpleLink = false;
-            domain.dsDateFormat = 0;
-            domain.dsPUNoticeOpt = DS_STYLE_EMAIL;
+            domain.dsDateFormat = DATE_FORMAT_US;
+            domain.dsPUNoticeOpt = DS_PUNOTICE_SENDER;
 
             domain.dsUploadCenterForm       = "";
             domain.dsMessageTitle           = "";
@@ -455,12 +455,12 @@ namespace RumpusControl
             domain.buttonTextColor          = "#F0F0F0";
             domain.buttonHiliteColor        = "#18303C";
 
-            domain.fileActionTask           = new int[8];
-            domain.fileActionIcon           = new int[8];
-            domain.fileActionLabel          = new string[8];
-            domain.foldActionLabel = new string[8];
-            domain.foldActionTask       = new int[8];
-            domain.foldActionIcon       = new int[8];
+            domain.fileActionTask           = new int[MAX_FILE_ACTIONS];
+            domain.fileActionIcon           = new int[MAX_FILE_ACTIONS];
+            domain.fileActionLabel          = new string[MAX_FILE_ACTIONS];
+            domain.foldActionLabel = new string[MAX_FILE_ACTIONS];
+            domain.foldActionTask       = new int[MAX_FILE_ACTIONS];
+            domain.foldActionIcon       = new int[MAX_FILE_ACTIONS];
             for (int i = 0; i < MAX_FILE_ACTIONS; i++)
             {
                 domain.fileActionTask[i] = ACT_LINK_NONE;
@@ -808,7 +808,7 @@ namespace RumpusControl
             result += string.Format("<enableForgottenPasswords>{0}</enableForgottenPasswords>\n", Convert.ToInt32(thisDom.enableForgottenPasswords));
 
             result += string.Format("<caRequired>{0}</caRequired>\n", Convert.ToInt32(thisDom.cookieConsentRequired));
-            result += string.Format("<caAutoDays>{0}</caAutoDays>\n", Convert.ToInt32(thisDom.cookieConsentAutoDays));
+            result += string.Format("<caAutoDays>{0}</caAutoDays>\n", thisDom.cookieConsentAutoDays);
             result += string.Format("<caSeparate>{0}</caSeparate>\n", Convert.ToInt32(thisDom.cookieConsentSecondWindow));
             result += string.Format("<caPrompt>{0}</caPrompt>\n", thisDom.cookieConsentPrompt);
             result += string.Format("<caMessage>{0}</caMessage>\n", thisDom.cookieConsentMessage);
@@ -894,8 +894,7 @@ namespace RumpusControl
             }
             else
             {
-                string fileName = string.Format("{0}.domain", thisDom.domainName);
-                filePath = CONFIG_PATH + "\\Config\\" + fileName;
+                filePath = CONFIG_PATH + "\\Config\\" + string.Format("{0}.domain", thisDom.domainName);
             }
             System.IO.File.WriteAllText(filePath, confXML);
 
@@ -1159,13 +1158,13 @@ namespace RumpusControl
                 domain.WFMVar_FontSize = configXML.Root.Element("WFMVar_FontSize").Value;
                 domain.actionsMenuType = int.Parse(configXML.Root.Element("actionsMenuType").Value);
              
-                int intVal = 0;
+                int requiredVal = 0;
                 if (!String.IsNullOrEmpty((string)configXML.Root.Element("caRequired")))
                 {
-                    intVal = int.Parse(configXML.Root.Element("caRequired").Value);
+                    requiredVal = int.Parse(configXML.Root.Element("caRequired").Value);
                 }
 
-                if (intVal == 0)
+                if (requiredVal == 0)
                 {
                     domain.cookieConsentRequired = false;
                 }

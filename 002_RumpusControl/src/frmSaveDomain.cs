@@ -42,7 +42,7 @@ namespace RumpusControl
                 // The name goes into both the .domain file name and the template folder path. The
                 // duplicate check looks only at the .domain file.
                 string path = this.CONFIG_PATH + @"\Config\" + this.textDomain.Text + ".domain";
-                string str2 = this.CONFIG_PATH + @"\WFMTemplates\" + this.textDomain.Text + @"\";
+                string templatesPath = this.CONFIG_PATH + @"\WFMTemplates\" + this.textDomain.Text + @"\";
                 if (File.Exists(path))
                 {
                     MessageBox.Show("A domain with that name already exists.", "Duplicate Domain", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -60,12 +60,12 @@ namespace RumpusControl
                     rec = domains.VD_LoadDomainFromBuffer(xmlDomain);
                     // Only the name and the templates path differ from the default domain.
                     rec.domainName = this.textDomain.Text;
-                    rec.templatesPath = str2;
+                    rec.templatesPath = templatesPath;
                     // The record is saved before its template folder exists. The folder is then
                     // created and filled.
                     domains.VD_SaveDomain(rec);
-                    Directory.CreateDirectory(str2);
-                    this.cLib.CopyWFMTemplateFiles(str2, 0, true, 0, 0x40, 0x40);
+                    Directory.CreateDirectory(templatesPath);
+                    this.cLib.CopyWFMTemplateFiles(templatesPath, VirtualDomains.LANG_ENGLISH, true, 0, 0x40, 0x40);
                     base.Close();
                 }
             }
