@@ -33,18 +33,18 @@ namespace RumpusControl
 
             newDomRec = vd.VD_SetDefault(false);
 
-            string file2Buf;
-            file2Buf = File.ReadAllText(CONFIG_PATH + "\\Config\\" + domainName + ".domain");
+            string domainFileContents;
+            domainFileContents = File.ReadAllText(CONFIG_PATH + "\\Config\\" + domainName + ".domain");
             // The file holds sibling elements with no single root. Wrapping them gives XML one
             // root element, and bare ampersands must be escaped to parse.
-            file2Buf = "<rumpusxml>" + file2Buf + "</rumpusxml>";
+            domainFileContents = "<rumpusxml>" + domainFileContents + "</rumpusxml>";
             {
-                file2Buf = file2Buf.Replace("&", "&amp;");
+                domainFileContents = domainFileContents.Replace("&", "&amp;");
             }
 
             // The file is reread here so the settings not shown on this dialog keep their stored
             // values when the record is saved.
-            newDomRec = vd.VD_LoadDomainFromBuffer(file2Buf);
+            newDomRec = vd.VD_LoadDomainFromBuffer(domainFileContents);
 
             if (chkMoveBaskets.Checked == true)
             {
@@ -88,17 +88,17 @@ namespace RumpusControl
         {
             VirtualDomains vd = new VirtualDomains();
             VirtualDomains.DomainRec domRec = new VirtualDomains.DomainRec();
-            string file2Buf;
+            string domainFileContents;
 
             domRec = vd.VD_SetDefault(false);
-            file2Buf = File.ReadAllText(CONFIG_PATH + "\\Config\\" + domainName + ".domain");
+            domainFileContents = File.ReadAllText(CONFIG_PATH + "\\Config\\" + domainName + ".domain");
 
-            file2Buf = "<rumpusxml>" + file2Buf + "</rumpusxml>";
+            domainFileContents = "<rumpusxml>" + domainFileContents + "</rumpusxml>";
             {
-                file2Buf = file2Buf.Replace("&", "&amp;");
+                domainFileContents = domainFileContents.Replace("&", "&amp;");
             }
 
-            domRec = vd.VD_LoadDomainFromBuffer(file2Buf);
+            domRec = vd.VD_LoadDomainFromBuffer(domainFileContents);
 
             if (domRec.basketCanMove == true)
             {

@@ -65,11 +65,11 @@ namespace RumpusControl
             Close();
         }
 
-        private string toPem(object obj)
+        private string toPem(object pemObject)
         {
             StringWriter text = new StringWriter();
             PemWriter pem = new PemWriter(text);
-            pem.WriteObject(obj);
+            pem.WriteObject(pemObject);
             pem.Writer.Flush();
             return text.ToString();
         }

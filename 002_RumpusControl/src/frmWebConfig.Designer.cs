@@ -977,7 +977,7 @@ namespace RumpusControl
             this.cboVerificationNotice.Name = "cboVerificationNotice";
             this.cboVerificationNotice.Size = new System.Drawing.Size(140, 21);
             this.cboVerificationNotice.TabIndex = 47;
-            this.cboVerificationNotice.SelectedIndexChanged += new System.EventHandler(this.comboBox2_SelectedIndexChanged);
+            this.cboVerificationNotice.SelectedIndexChanged += new System.EventHandler(this.cboVerificationNotice_SelectedIndexChanged);
             // 
             // label4
             // 

@@ -24,7 +24,7 @@ namespace RumpusControl
         /// While true, the auto-complete and checkbox handlers return at once. Code can then change
         /// those controls without loading or rewriting a list file.
         /// </summary>
-        private bool initialLoad = false;
+        private bool suppressHandlers = false;
 
         public frmWebConfig()
         {
@@ -125,8 +125,7 @@ namespace RumpusControl
 
             // Maps the session list position to minutes. Positions 0 to 5 are 15, 30, 60, 90, 120
             // and 180, in the same order as the designer items. No selection (-1) saves 60.
-            int s = cboSessionTimeout.SelectedIndex;
-            switch (s)
+            switch (cboSessionTimeout.SelectedIndex)
             {
                 case 0:
                     cLib.Prefs_SetValue_Int("RetainTranscriptTime", 15);
@@ -168,21 +167,21 @@ namespace RumpusControl
             // quotes and the results are joined by commas, so the lines "jpg" and "png" become
             // 'jpg','png'. Blank lines are dropped by RemoveEmptyEntries. An empty box saves an
             // empty string.
-            String x = "";
+            String fileTypes = "";
             String[] result = textFileTypes.Text.Split(
                 new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
-            foreach (String s1 in result)
+            foreach (String fileType in result)
             {
-                x += "'" + s1;
-                x += "',";
+                fileTypes += "'" + fileType;
+                fileTypes += "',";
             }
-            // Removes the comma left after the last entry. With no entries, x is empty and nothing
-            // is removed.
-            if (x.EndsWith(","))
+            // Removes the comma left after the last entry. With no entries, fileTypes is empty and
+            // nothing is removed.
+            if (fileTypes.EndsWith(","))
             {
-                x = x.Remove(x.Length - 1);
+                fileTypes = fileTypes.Remove(fileTypes.Length - 1);
             }
-            cLib.Prefs_SetValue_Str("RestrictFileTypes", x);
+            cLib.Prefs_SetValue_Str("RestrictFileTypes", fileTypes);
 
             cLib.Prefs_SetValue_Str("WFMDefaultContentType", textContentType.Text);
             cLib.Prefs_SetValue_Str("IndexFilename", textIndexPage.Text);
@@ -199,9 +198,9 @@ namespace RumpusControl
             // values.
             cLib.Prefs_Save(true);
 
-            String r = "";
+            String reply = "";
             // The reply buffer is sized at 256, and the reply is not inspected.
-            cLib.RCTL_Command("reloadprefs", ref r, 256);
+            cLib.RCTL_Command("reloadprefs", ref reply, 256);
             this.Close();
         }
 
@@ -230,10 +229,10 @@ namespace RumpusControl
         private void frmWebConfig_Load(object sender, EventArgs e)
         {
             int pos;
-            String s = "";
-            String s2 = "";
-            String chk = "";
-            String chk2 = "";
+            String accessPINNotice = "";
+            String fileTypes = "";
+            String storedValue = "";
+            String newUserNotice = "";
             // Only three of the notice lists are cleared. cboNewAccountNotice and
             // cboVerificationNotice keep their designer "None" entry, so their index 0 is "None".
             // In the cleared lists, index 0 is the first name from getNoticeList.
@@ -268,8 +267,7 @@ namespace RumpusControl
                 String[] files = System.IO.Directory.GetFiles(dir, "*.list");
                 foreach (String str in files)
                 {                    
-                    String listname = Path.GetFileNameWithoutExtension(str);
-                    cboSelectedACList.Items.Add(listname);
+                    cboSelectedACList.Items.Add(Path.GetFileNameWithoutExtension(str));
                 }
             }
             // This placeholder text must match the checks in the add, delete and text-changed
@@ -316,11 +314,11 @@ namespace RumpusControl
 
             cbUserPasswordChanges.Checked = cLib.Prefs_GetValue_Bool("AllowUsersToChangePassword");
 
-            chk = cLib.Prefs_GetValue_Str("AutoLoginExtension");
+            storedValue = cLib.Prefs_GetValue_Str("AutoLoginExtension");
 
             // Any stored extension beginning with '?' counts as on. Saving then writes it back as
             // exactly "?download".
-            if ((chk != null) && (chk.Length > 0) && (chk[0] == '?'))
+            if ((storedValue != null) && (storedValue.Length > 0) && (storedValue[0] == '?'))
             {
                 cbAutoLoginDownloads.Checked = true;
             }
@@ -356,17 +354,17 @@ namespace RumpusControl
             cbRequireEmailPIN.Checked = cLib.Prefs_GetValue_Bool("RequiresEmailConf");
             textPINDays.Text = cLib.Prefs_GetValue_IntStr("RequiredEmailRetainDays");
 
-            s = cLib.Prefs_GetValue_Str("RequiredEmailNotice");
+            accessPINNotice = cLib.Prefs_GetValue_Str("RequiredEmailNotice");
             // An empty or unmatched stored name falls back to the first entry. Each notice list
             // therefore always has a selection, which the SelectedItem.ToString() calls in
             // buttonOK_Click rely on.
-            if ((s == null) || (s.Length < 1))
+            if ((accessPINNotice == null) || (accessPINNotice.Length < 1))
             {
                 cboAccessPINNotice.SelectedIndex = 0;
             }
             else
             {
-                pos = cboAccessPINNotice.FindStringExact(s);
+                pos = cboAccessPINNotice.FindStringExact(accessPINNotice);
                 if (pos >= 0 && pos < cboAccessPINNotice.Items.Count)
                 {
                     cboAccessPINNotice.SelectedIndex = pos;
@@ -379,14 +377,14 @@ namespace RumpusControl
 
             chkAllowSelfReg.Checked = cLib.Prefs_GetValue_Bool("SelfRegEnable");
 
-            chk = cLib.Prefs_GetValue_Str("SelfRegPINNotice");
-            if ((chk == null) || (chk.Length < 1))
+            storedValue = cLib.Prefs_GetValue_Str("SelfRegPINNotice");
+            if ((storedValue == null) || (storedValue.Length < 1))
             {
                 cboVerificationNotice.SelectedIndex = 0;
             }
             else
             {
-                pos = cboVerificationNotice.FindStringExact(chk);
+                pos = cboVerificationNotice.FindStringExact(storedValue);
                 if (pos >= 0 && pos < cboVerificationNotice.Items.Count)
                 {
                     cboVerificationNotice.SelectedIndex = pos;
@@ -397,14 +395,14 @@ namespace RumpusControl
                 }
             }
 
-            chk = cLib.Prefs_GetValue_Str("SelfRegUserAccount");
-            if ((chk == null) || (chk.Length < 1))
+            storedValue = cLib.Prefs_GetValue_Str("SelfRegUserAccount");
+            if ((storedValue == null) || (storedValue.Length < 1))
             {
                 cboUserAccount.SelectedIndex = cboUserAccount.Items.Count > 0 ? 0 : -1;
             }
             else
             {
-                pos = cboUserAccount.FindStringExact(chk);
+                pos = cboUserAccount.FindStringExact(storedValue);
                 if (pos >= 0 && pos < cboUserAccount.Items.Count)
                 {
                     cboUserAccount.SelectedIndex = pos;
@@ -415,14 +413,14 @@ namespace RumpusControl
                 }
             }
 
-            chk2 = cLib.Prefs_GetValue_Str("SelfRegNewUserNotice");
-            if ((chk2 == null) || (chk2.Length < 1))
+            newUserNotice = cLib.Prefs_GetValue_Str("SelfRegNewUserNotice");
+            if ((newUserNotice == null) || (newUserNotice.Length < 1))
             {
                 cboNewAccountNotice.SelectedIndex = 0;
             }
             else
             {
-                pos = cboNewAccountNotice.FindStringExact(chk2);
+                pos = cboNewAccountNotice.FindStringExact(newUserNotice);
                 if (pos >= 0 && pos < cboNewAccountNotice.Items.Count)
                 {
                     cboNewAccountNotice.SelectedIndex = pos;
@@ -487,13 +485,13 @@ namespace RumpusControl
             // line, and then every single quote is stripped. 'jpg','png' reads back as "jpg",
             // newline, "png", newline. A type that contains a comma or a quote will not come back
             // as typed. An empty stored value leaves the box as the designer set it.
-            s2 = cLib.Prefs_GetValue_Str("RestrictFileTypes");
-            if (s2 != "")
+            fileTypes = cLib.Prefs_GetValue_Str("RestrictFileTypes");
+            if (fileTypes != "")
             {
                 textFileTypes.Text = "";
-                foreach (String s1 in s2.Split(','))
+                foreach (String fileType in fileTypes.Split(','))
                 {
-                    textFileTypes.Text += s1;
+                    textFileTypes.Text += fileType;
                     textFileTypes.Text += Environment.NewLine;
                 }
                 textFileTypes.Text = textFileTypes.Text.Replace("'", "");
@@ -561,11 +559,11 @@ namespace RumpusControl
             this.buttonOK_Click(sender, e);
             Common lib = new Common();
             bool success = false;
-            String rs = "";
-            int rslen = 0;
-            lib.RCTL_Command("reloadwfmtemplates", ref rs, rslen);
-            lib.RCTL_Command("reloaddomain Default", ref rs, rslen);
-            lib.RCTL_Command("reloadprefs", ref rs, 256);
+            String reply = "";
+            int replyLength = 0;
+            lib.RCTL_Command("reloadwfmtemplates", ref reply, replyLength);
+            lib.RCTL_Command("reloaddomain Default", ref reply, replyLength);
+            lib.RCTL_Command("reloadprefs", ref reply, 256);
             success = ActivateApp("chrome");
             if (!success)
             {
@@ -579,17 +577,17 @@ namespace RumpusControl
         }
         private bool ActivateApp(string processName)
         {
-            Process[] p = Process.GetProcessesByName(processName);
+            Process[] processes = Process.GetProcessesByName(processName);
             bool success = false;
 
-            IntPtr admin = IntPtr.Zero;
-            if ((p != null) && (p.Count() > 0))
+            IntPtr mainWindow = IntPtr.Zero;
+            if ((processes != null) && (processes.Count() > 0))
             {
-                for (int i = 0; i < p.Count(); i++)
+                for (int i = 0; i < processes.Count(); i++)
                 {
-                    if (p[i].MainWindowHandle != IntPtr.Zero)
+                    if (processes[i].MainWindowHandle != IntPtr.Zero)
                     {
-                        admin = p[i].MainWindowHandle;
+                        mainWindow = processes[i].MainWindowHandle;
                     }
                 }
             }
@@ -602,12 +600,12 @@ namespace RumpusControl
         }
 
         /// <summary>
-        /// Does nothing while initialLoad is set. Otherwise the label and default-name fields
+        /// Does nothing while suppressHandlers is set. Otherwise the label and default-name fields
         /// follow the checkbox.
         /// </summary>
         private void cbAllowUserSelectDomain_CheckedChanged(object sender, EventArgs e)
         {
-            if (initialLoad)
+            if (suppressHandlers)
             {
                 return;
             }
@@ -730,11 +728,11 @@ namespace RumpusControl
                 }
                 // The guard keeps the selection change and the text clear from reading or writing
                 // a file. The new list's file is created empty just below.
-                initialLoad = true;
+                suppressHandlers = true;
                 cboSelectedACList.Items.Add(newName);
                 cboSelectedACList.SelectedIndex = cboSelectedACList.FindStringExact(newName);
                 textACList.Text = "";
-                initialLoad = false;
+                suppressHandlers = false;
                 // File.Create returns an open stream. It is disposed at once so later writes from
                 // textACList_TextChanged can open the file.
                 File.Create(dir+newName+".list").Dispose();
@@ -767,7 +765,7 @@ namespace RumpusControl
                 }
                 // The guard stops the removal and the placeholder from triggering a file read or a
                 // write for a list that no longer exists.
-                initialLoad = true;
+                suppressHandlers = true;
                 cboSelectedACList.Items.RemoveAt(cboSelectedACList.SelectedIndex);
                 // The placeholder comes back when the last list is deleted, so the combo box is
                 // never empty.
@@ -777,13 +775,13 @@ namespace RumpusControl
                     cboSelectedACList.SelectedIndex = 0;
                 }
                 textACList.Text = "";
-                initialLoad = false;
+                suppressHandlers = false;
             }
         }
 
         private void cboSelectedACList_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (initialLoad)
+            if (suppressHandlers)
             {
                 return;
             }
@@ -796,29 +794,29 @@ namespace RumpusControl
                 // The guard is raised so that filling textACList here does not fire
                 // textACList_TextChanged and write the file back while it is being read. Blank
                 // lines in the file are skipped.
-                initialLoad = true;
+                suppressHandlers = true;
                 textACList.Text = "";
                 String listname = cboSelectedACList.GetItemText(cboSelectedACList.SelectedItem);
                 String fileName = CONFIG_PATH + "\\Config\\Lists\\" + listname + ".list";
                 if(File.Exists(fileName))
                 {
                     String[] list = System.IO.File.ReadAllLines(fileName);
-                    foreach (String x in list)
+                    foreach (String line in list)
                     {
-                        if (x != "")
+                        if (line != "")
                         {
-                            textACList.Text += x;
+                            textACList.Text += line;
                             textACList.Text += Environment.NewLine;
                         }
                     }
                 }
             }
-            initialLoad = false;
+            suppressHandlers = false;
         }
 
         private void textACList_TextChanged(object sender, EventArgs e)
         {
-            if (initialLoad)
+            if (suppressHandlers)
             {
                 return;
             }
@@ -936,12 +934,12 @@ namespace RumpusControl
         }
 
         /// <summary>
-        /// Does nothing while initialLoad is set. Otherwise the folder and keyword boxes follow the
+        /// Does nothing while suppressHandlers is set. Otherwise the folder and keyword boxes follow the
         /// checkbox.
         /// </summary>
         private void cbEnablePublicAccessFolder_CheckedChanged(object sender, EventArgs e)
         {
-            if(initialLoad)
+            if(suppressHandlers)
             {
                 return;
             }
@@ -984,7 +982,7 @@ namespace RumpusControl
             }
         }
 
-        private void comboBox2_SelectedIndexChanged(object sender, EventArgs e)
+        private void cboVerificationNotice_SelectedIndexChanged(object sender, EventArgs e)
         {
 
         }
