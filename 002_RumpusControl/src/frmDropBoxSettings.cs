@@ -457,8 +457,7 @@ namespace RumpusControl
 			// String settings are saved wrapped in double quotes, while the YES/NO flags are saved
 			// bare. This runs on every keystroke, so the config file is rewritten once per
 			// character typed.
-			string sReplaceStr = "\"" + textDBAccessKeyword.Text + "\"";
-			cLib.updateConfigFile("DropBoxAccessURL", sReplaceStr);
+			cLib.updateConfigFile("DropBoxAccessURL", "\"" + textDBAccessKeyword.Text + "\"");
 		}
 
 		private void cbEnableDropBox_CheckedChanged(object sender, EventArgs e)
@@ -491,10 +490,8 @@ namespace RumpusControl
 				return;
 			}
 			
-			string sReplaceStr = "\"" + textDestFolder.Text + "\"";
-			
 			//update the setting in the config file
-			cLib.updateConfigFile("DropBoxDestFolder", sReplaceStr);
+			cLib.updateConfigFile("DropBoxDestFolder", "\"" + textDestFolder.Text + "\"");
 			
 			
 		}
@@ -508,10 +505,8 @@ namespace RumpusControl
 			}
 			
 			// In a DropDownList, Text is the selected item, or empty when nothing is selected.
-			string sReplaceStr = "\"" + cboUCForms.Text + "\"";
-			
 			//update the setting in the config file
-			cLib.updateConfigFile("DropBoxUCForm", sReplaceStr);
+			cLib.updateConfigFile("DropBoxUCForm", "\"" + cboUCForms.Text + "\"");
 		}
 
 		private void cbRequireFiles_CheckedChanged(object sender, EventArgs e)
@@ -542,10 +537,8 @@ namespace RumpusControl
 				return;
 			}
 			
-			string sReplaceStr = "\"" + cboEventNotice1.Text + "\"";
-			
 			//update the setting in the config file
-			cLib.updateConfigFile("DropBoxEventNotice1", sReplaceStr);
+			cLib.updateConfigFile("DropBoxEventNotice1", "\"" + cboEventNotice1.Text + "\"");
 		}
 
 		private void cboEventNotice2_SelectedIndexChanged(object sender, EventArgs e)
@@ -556,10 +549,8 @@ namespace RumpusControl
 				return;
 			}
 			
-			string sReplaceStr = "\"" + cboEventNotice2.Text + "\"";
-			
 			//update the setting in the config file
-			cLib.updateConfigFile("DropBoxEventNotice2", sReplaceStr);
+			cLib.updateConfigFile("DropBoxEventNotice2", "\"" + cboEventNotice2.Text + "\"");
 		}
 
 		private void textDisplayBefore_TextChanged(object sender, EventArgs e)

@@ -409,7 +409,7 @@ namespace RumpusControl
         private String displayFieldsToString()
         {
             String result = "";
-            String tail, leRequired;
+            String leRequired;
 
             if (fieldsRequired.Checked)
             {
@@ -425,11 +425,10 @@ namespace RumpusControl
                 case 0:
                     // The combo box text is used as it stands, so a typed name that matches no item
                     // is kept.
-                    tail = Enquote(stAutoComplete.Text);
                     // Validation expression and message are written only for Short Text (values 8
                     // and 9) and Text Box (values 7 and 8). That matches the positions that
                     // stringToDisplayFields reads back.
-                    result = fieldName.Text + "\t" + fieldLabel.Text + "\t" + leRequired + "\tST\t" + stSize.Text + "\t" + stMaxLen.Text + "\t" + Enquote(stValue.Text) + "\t" + tail + "\t" + Enquote(validationExpression) + "\t" + Enquote(validationMessage);
+                    result = fieldName.Text + "\t" + fieldLabel.Text + "\t" + leRequired + "\tST\t" + stSize.Text + "\t" + stMaxLen.Text + "\t" + Enquote(stValue.Text) + "\t" + Enquote(stAutoComplete.Text) + "\t" + Enquote(validationExpression) + "\t" + Enquote(validationMessage);
                     break;
                 case 1:
                     result = fieldName.Text + "\t" + fieldLabel.Text + "\t" + leRequired + "\tTB\t" + tbWidth.Text + "\t" + tbHeight.Text + "\t" + Enquote(tbValue.Text) + "\t" + Enquote(validationExpression) + "\t" + Enquote(validationMessage);
@@ -437,8 +436,7 @@ namespace RumpusControl
                 case 2:
                     // Pop-up menu choices are kept on one line separated by ';', so a ';' typed
                     // inside a choice splits it into two when it is loaded again.
-                    String values = puValues.Text.Replace("\r\n", ";");
-                    result = fieldName.Text + "\t" + fieldLabel.Text + "\t" + leRequired + "\tPU\t" + values;
+                    result = fieldName.Text + "\t" + fieldLabel.Text + "\t" + leRequired + "\tPU\t" + puValues.Text.Replace("\r\n", ";");
                     break;
                 case 3:
                     if (cbChecked.Checked)
@@ -471,8 +469,8 @@ namespace RumpusControl
         private void stringToDisplayFields(String record)
         {
             String[] fields;
-            int numFields;
-            String temp = "";
+            int numValues;
+            String listName = "";
 
             if (record.Length < 3)
             {
@@ -505,10 +503,10 @@ namespace RumpusControl
             oHTML.Text = "";
 
             fields = record.Split('\t');
-            numFields = fields.Length;
+            numValues = fields.Length;
             // Name, label, required flag and type code are required; any value after them is
             // optional.
-            if (numFields < 4)
+            if (numValues < 4)
             {
                 MessageBox.Show("Invalid field settings.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -528,22 +526,22 @@ namespace RumpusControl
             if (fields[3] == "ST")
             {
                 fieldType.SelectedIndex = 0;
-                if (numFields >= 5)
+                if (numValues >= 5)
                 {
                     stSize.Text = fields[4];
                 }
-                if (numFields >= 6)
+                if (numValues >= 6)
                 {
                     stMaxLen.Text = fields[5];
                 }
-                if (numFields >= 7)
+                if (numValues >= 7)
                 {
                     stValue.Text = Dequote(fields[6]);
                 }
-                if (numFields >= 8)
+                if (numValues >= 8)
                 {
-                    temp = Dequote(fields[7]);
-                    if (temp == "")
+                    listName = Dequote(fields[7]);
+                    if (listName == "")
                     {
                         stAutoComplete.SelectedIndex = 0;
                     }
@@ -551,15 +549,15 @@ namespace RumpusControl
                     {
                         // The list of exactly this name is selected. When no list file of that
                         // name exists, the stored name is kept as it stands.
-                        stAutoComplete.SelectedIndex = stAutoComplete.FindStringExact(temp);
-                        stAutoComplete.Text = temp;
+                        stAutoComplete.SelectedIndex = stAutoComplete.FindStringExact(listName);
+                        stAutoComplete.Text = listName;
                     }
                 }
-                if (numFields >= 9)
+                if (numValues >= 9)
                 {
                     validationExpression = Dequote(fields[8]);
                 }
-                if (numFields >= 10)
+                if (numValues >= 10)
                 {
                     validationMessage = Dequote(fields[9]);
                 }
@@ -567,23 +565,23 @@ namespace RumpusControl
             if (fields[3] == "TB")
             {
                 fieldType.SelectedIndex = 1;
-                if (numFields >= 5)
+                if (numValues >= 5)
                 {
                     tbWidth.Text = fields[4];
                 }
-                if (numFields >= 6)
+                if (numValues >= 6)
                 {
                     tbHeight.Text = fields[5];
                 }
-                if (numFields >= 7)
+                if (numValues >= 7)
                 {
                     tbValue.Text = Dequote(fields[6]);
                 }
-                if (numFields >= 8)
+                if (numValues >= 8)
                 {
                     validationExpression = Dequote(fields[7]);
                 }
-                if (numFields >= 9)
+                if (numValues >= 9)
                 {
                     validationMessage = Dequote(fields[8]);
                 }
@@ -591,7 +589,7 @@ namespace RumpusControl
             if (fields[3] == "PU")
             {
                 fieldType.SelectedIndex = 2;
-                if (numFields >= 5)
+                if (numValues >= 5)
                 {
                     puValues.Text = fields[4].Replace(";", "\r\n");
                 }
@@ -599,7 +597,7 @@ namespace RumpusControl
             if (fields[3] == "CB")
             {
                 fieldType.SelectedIndex = 3;
-                if (numFields >= 5)
+                if (numValues >= 5)
                 {
                     if (fields[4] == "Y")
                     {
@@ -614,7 +612,7 @@ namespace RumpusControl
             if (fields[3] == "N")
             {
                 fieldType.SelectedIndex = 4;
-                if (numFields >= 5)
+                if (numValues >= 5)
                 {
                     nNote.Text = Dequote(fields[4]);
                 }
@@ -622,7 +620,7 @@ namespace RumpusControl
             if (fields[3] == "O")
             {
                 fieldType.SelectedIndex = 5;
-                if (numFields >= 5)
+                if (numValues >= 5)
                 {
                     oHTML.Text = Dequote(fields[4]);
                 }
@@ -711,8 +709,8 @@ namespace RumpusControl
 
         private void delField_Click(object sender, EventArgs e)
         {
-            DialogResult where = MessageBox.Show("This operation is permanent. Proceed with deleting this field?", "Delete Field?", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
-            if (where == DialogResult.Cancel)
+            DialogResult dialogResult = MessageBox.Show("This operation is permanent. Proceed with deleting this field?", "Delete Field?", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+            if (dialogResult == DialogResult.Cancel)
             {
                 return;
             }
@@ -768,7 +766,7 @@ namespace RumpusControl
         private void fieldName_TextChanged(object sender, EventArgs e)
         {
             int curr;
-            String tempStr = fieldName.Text.ToString();
+            String tempStr = fieldName.Text;
             if (tempStr.Contains(" "))
             {
                 fieldName.Text = tempStr.Replace(" ", "");

@@ -71,10 +71,10 @@ namespace RumpusControl
             string uploadForm = cLib.Prefs_GetValue_Str("UploadForm");
             // FindStringExact returns -1 when no item matches, so a default pointing at a deleted
             // form falls through to "NONE".
-            int findUploadCenterForm = defaultUploadCenterForm.FindStringExact(uploadForm);
-            if (findUploadCenterForm >= 0 && findUploadCenterForm < defaultUploadCenterForm.Items.Count)
+            int uploadFormIndex = defaultUploadCenterForm.FindStringExact(uploadForm);
+            if (uploadFormIndex >= 0 && uploadFormIndex < defaultUploadCenterForm.Items.Count)
             {
-                defaultUploadCenterForm.SelectedIndex = findUploadCenterForm;
+                defaultUploadCenterForm.SelectedIndex = uploadFormIndex;
             }
             else
             {
