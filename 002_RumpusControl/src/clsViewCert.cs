@@ -437,7 +437,7 @@ namespace RumpusControl
             string logDir = cLib.Prefs_GetValue_Str("LogDirectory");
             string sLogFile = "Errors.log";
             string maintainTransLog = "";
-            Common objXml = new Common();
+            Common confLib = new Common();
 
             // Case numbers follow the order of the cbLogs items in InitializeComponent; adding or
             // reordering a log there means changing every switch that maps an index to a file.
@@ -463,7 +463,7 @@ namespace RumpusControl
                     break;
                 case 6:
                     sLogFile = "Transfers.log";
-                    maintainTransLog = objXml.getConfigStringValue("MaintainTransfersLog");
+                    maintainTransLog = confLib.getConfigStringValue("MaintainTransfersLog");
                     // Any value but YES counts as off. The log is still loaded after the notice.
                     if (maintainTransLog != "YES")
                     {
@@ -472,7 +472,7 @@ namespace RumpusControl
                     break;
                 case 7:
                     sLogFile = "FailedTransfers.log";
-                    maintainTransLog = objXml.getConfigStringValue("MaintainTransfersLog");
+                    maintainTransLog = confLib.getConfigStringValue("MaintainTransfersLog");
                     if (maintainTransLog != "YES")
                     {
                         System.Windows.Forms.MessageBox.Show("This log file is not currently being maintained.  To begin file logging, enable the \"Maintain File Transfers Log\" option on the \"Logs\" tab of the FTP Settings window.", "Log Suspended", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
@@ -590,10 +590,8 @@ namespace RumpusControl
         {
 
             // Only shows the last 200 entries
-            string sLog = ReadEndTokens(logDir + logFile, 200, System.Text.Encoding.Default, "\n");
-
             // An empty file yields an empty string here, which is replaced by the notice below.
-            txtLogFile.Text = sLog;
+            txtLogFile.Text = ReadEndTokens(logDir + logFile, 200, System.Text.Encoding.Default, "\n");
 
             if (txtLogFile.Text == "")
             {
@@ -636,16 +634,16 @@ namespace RumpusControl
                 // Bytes per character in this encoding, so file length and seek offsets can be
                 // counted in characters. Encoding.Default is the ANSI code page, where this is 1.
                 Int64 fileLength = fs.Length / sizeOfChar; // length in chars 
-                Int64 tokenSize = sizeOfChar;
+                Int64 offsetFromEnd = sizeOfChar;
 
                 // Scans backwards one character at a time from the last byte. Byte 0 is never
                 // tested, so a file with fewer separators than requested falls through to the
                 // whole-file return below.
-                while (tokenSize < fileLength)
+                while (offsetFromEnd < fileLength)
                 {
-                    // Seeks back tokenSize bytes and reads as many bytes as the separator has;
-                    // after the read the stream sits just past the separator.
-                    fs.Seek(-tokenSize, SeekOrigin.End);
+                    // Seeks back offsetFromEnd bytes and reads as many bytes as the separator
+                    // has; after the read the stream sits just past the separator.
+                    fs.Seek(-offsetFromEnd, SeekOrigin.End);
                     fs.Read(buffer, 0, buffer.Length);
 
                     if (encoding.GetString(buffer) == tokenSeparator)
@@ -664,7 +662,7 @@ namespace RumpusControl
                         }
 
                     }
-                    tokenSize += sizeOfChar;
+                    offsetFromEnd += sizeOfChar;
                 }
 
                 fs.Seek(0, SeekOrigin.Begin);

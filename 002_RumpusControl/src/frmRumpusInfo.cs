@@ -104,13 +104,13 @@ namespace RumpusControl
         private string getFTPPort()
         {
             Common cLib = new Common();
-            string tmp = "";
-            tmp = cLib.getConfigStringValue("Port");
-            if (tmp == "")
+            string port = "";
+            port = cLib.getConfigStringValue("Port");
+            if (port == "")
             {
-                tmp = "21";
+                port = "21";
             }
-            return tmp;
+            return port;
         }
 
         /// <summary>
@@ -120,8 +120,8 @@ namespace RumpusControl
         /// </summary>
         public static string GetCurrentIP()
         {
-            string currentIP = string.Empty;
-            string ip2 = string.Empty;
+            string line = string.Empty;
+            string ip = string.Empty;
 
             ProcessStartInfo start = new ProcessStartInfo();
             start.FileName = "ipconfig"; // Specify exe name.
@@ -134,15 +134,15 @@ namespace RumpusControl
             StreamReader sr = process.StandardOutput;
             while (!sr.EndOfStream)
             {
-                currentIP = sr.ReadLine();
-                if (currentIP.Contains("IPv4 Address"))
+                line = sr.ReadLine();
+                if (line.Contains("IPv4 Address"))
                 {
-                    ip2 = currentIP.Substring(currentIP.IndexOf(':') + 2);
+                    ip = line.Substring(line.IndexOf(':') + 2);
                     break;
                 }
             }
             process.Dispose();
-            return ip2;
+            return ip;
         }
 
         private void labelURL_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

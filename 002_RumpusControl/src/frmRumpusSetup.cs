@@ -58,8 +58,7 @@ namespace RumpusControl
             // separator. pbFolder_Click applies the same rule.
             if (!this.textFTPRoot.Text.EndsWith(@"\"))
             {
-                TextBox textFTPRoot = this.textFTPRoot;
-                textFTPRoot.Text = textFTPRoot.Text + @"\";
+                this.textFTPRoot.Text = this.textFTPRoot.Text + @"\";
             }
             this.tabSetup.SelectedTab = this.tabStep2;
             this.txtUsername.Focus();
@@ -136,17 +135,16 @@ namespace RumpusControl
         {
             string res = "";
             string path = this.CONFIG_PATH + @"\Config\Rumpus.users";
-            string str2 = this.txtPassword.Text;
-            string s = "ANONYMOUS\t*\tROOT\tYYYNNNNNNNNYYYNNN\t0\t0\t\tN1\tN16\tN10\tNBRR\tP\tN16\tN-\n" + this.txtUsername.Text + "\t" + str2 + "\tROOT\tYYYYYYYYNYNYYYNNN\t0\t0\t\tN4\tN16\tN100\tNBRR\tP\tN16\tN-\t\t\t\t.\t\t";
+            string records = "ANONYMOUS\t*\tROOT\tYYYNNNNNNNNYYYNNN\t0\t0\t\tN1\tN16\tN10\tNBRR\tP\tN16\tN-\n" + this.txtUsername.Text + "\t" + this.txtPassword.Text + "\tROOT\tYYYYYYYYNYNYYYNNN\t0\t0\t\tN4\tN16\tN100\tNBRR\tP\tN16\tN-\t\t\t\t.\t\t";
             FileStream stream = File.OpenWrite(path);
-            // LF-only line endings match the "\n" that separates the two records inside s.
+            // LF-only line endings match the "\n" that separates the two records.
             StreamWriter writer = new StreamWriter(stream) {
                 NewLine = "\n"
             };
             // File.OpenWrite opens at offset 0 and would overwrite existing bytes, so this seek
             // turns the write into an append.
             writer.BaseStream.Seek(0L, SeekOrigin.End);
-            writer.WriteLine(s);
+            writer.WriteLine(records);
             writer.Flush();
             stream.Close();
             // Sent only after the stream is flushed and closed, so the command sees the new
