@@ -68,5 +68,23 @@ namespace RumpusControl.Tests
                 }
             }
         }
+
+        [Fact]
+        public void PortsTextFollowsTheImplicitFtpsSwitch()
+        {
+            using (Drive drive = new Drive())
+            {
+                File.Copy(drive.Map(@"C:\Rumpus\ApplicationFiles\Rumpus.conf"), drive.Map(@"C:\Rumpus\Config\Rumpus.conf"));
+                File.WriteAllText(drive.Map(@"C:\Rumpus\Config\Rumpus.users"), "admin\n");
+                Common cLib = new Common();
+                cLib.updateConfigFile("EnableImplicitFTPS", "YES");
+                cLib.updateConfigFile("ImplicitFTPSPort", "1990");
+                using (frmNetworkSettings form = new frmNetworkSettings())
+                {
+                    Modal.CloseAll(() => Call(form, "frmNetworkSettings_Load"));
+                    Assert.Contains("1990", Field<Label>(form, "labelPortsText").Text);
+                }
+            }
+        }
     }
 }

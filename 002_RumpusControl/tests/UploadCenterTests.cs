@@ -67,5 +67,22 @@ namespace RumpusControl.Tests
                 Assert.Equal("+Photos\t" + Header + caption + "Agree\tAgree:\tY\tST\t12\t30\t\"\"\t\"Towns\"\t\"\"\t\"\"\nRemark\tRemark:\tN\tN\t\"one +two three\"\n", File.ReadAllText(ucd));
             }
         }
+
+        [Fact]
+        public void FieldDownWithNoFieldSelectedDoesNothing()
+        {
+            using (Drive drive = new Drive())
+            {
+                File.WriteAllText(drive.Map(@"C:\Rumpus\Config\Rumpus.ucd"), "+Form\t0\t1\t1\t0\t5\nFirst\tFirst\tN\tO\tx\nSecond\tSecond\tN\tO\tx\n");
+                using (frmUCFormDetail form = new frmUCFormDetail("Form"))
+                {
+                    Field<ListBox>(form, "fieldList").ClearSelected();
+                    Call(form, "fieldDown_Click");
+                    string[] stored = Field<string[]>(form, "storedFields");
+                    Assert.StartsWith("First\t", stored[0]);
+                    Assert.StartsWith("Second\t", stored[1]);
+                }
+            }
+        }
     }
 }
