@@ -1112,10 +1112,10 @@ namespace RumpusControl
 			this.gbWorkspace.Controls.Add(this.textWorkspaceBorderColor);
 			this.gbWorkspace.Controls.Add(this.labelBorderColor);
 			this.gbWorkspace.Controls.Add(this.cboWorkspaceBorder);
-			this.InitializeComponentPart2();
-			this.InitializeComponentPart3();
-			this.InitializeComponentPart4();
-			this.InitializeComponentPart5();
+			this.InitializeDisplayAndHeaderTabs();
+			this.InitializeLoginListingsAndFileActionsTabs();
+			this.InitializeGeneralActionsUploadsAndGuestsTabs();
+			this.InitializeThumbnailsTabAndForm();
         }
     }
 }

@@ -7,7 +7,7 @@ namespace RumpusControl
 {
 	public partial class frmWebSettings : Form
 	{
-		private void InitializeComponentPart3()
+		private void InitializeLoginListingsAndFileActionsTabs()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new ComponentResourceManager(typeof(frmWebSettings));
 			this.rbHeaderNone.Name = "rbHeaderNone";

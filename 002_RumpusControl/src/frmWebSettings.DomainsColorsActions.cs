@@ -157,7 +157,7 @@ namespace RumpusControl
         }
 
         /// <summary>
-        /// Repaints the swatch once the box holds a full "#RRGGBB", as the previews of part 4 do.
+        /// Repaints the swatch once the box holds a full "#RRGGBB", as the other TextChanged previews do.
         /// </summary>
         private void showColor(TextBox box, PictureBox swatch)
         {

@@ -6,7 +6,7 @@ namespace RumpusControl
 	{
 		#region Designer Generated Code
 
-		private void InitializeComponentPart5()
+		private void InitializeThumbnailsTabAndForm()
 		{
 			pbDropShipEmail.TabStop = false;
 			pbDropShipEmail.Click += pbDropShipEmail_Click;

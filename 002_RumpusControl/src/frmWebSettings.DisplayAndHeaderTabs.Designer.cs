@@ -8,7 +8,7 @@ namespace RumpusControl
 {
 	public partial class frmWebSettings : Form
 	{
-		private void InitializeComponentPart2()
+		private void InitializeDisplayAndHeaderTabs()
 		{
 			gbWorkspace.Controls.Add(labelBorder);
 			gbWorkspace.Location = new Point(503, 184);

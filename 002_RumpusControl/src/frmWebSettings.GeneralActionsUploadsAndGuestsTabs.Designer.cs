@@ -2,7 +2,7 @@ namespace RumpusControl
 {
  public partial class frmWebSettings : System.Windows.Forms.Form
  {
-    private void InitializeComponentPart4()
+    private void InitializeGeneralActionsUploadsAndGuestsTabs()
     {
             this.pbDialogBodyBack.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.pbDialogBodyBack.Location = new System.Drawing.Point(241, 75);
