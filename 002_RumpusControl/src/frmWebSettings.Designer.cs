@@ -32,11 +32,11 @@ namespace RumpusControl
 			this.textBackgroundGradColor1 = new System.Windows.Forms.TextBox();
 			this.cboBackgroundGradStyle = new System.Windows.Forms.ComboBox();
 			this.labelBackgroundGradStyle = new System.Windows.Forms.Label();
-			this.buttonBackgroundGradColor1 = new System.Windows.Forms.Button();
+			this.buttonBackgroundGradColor2 = new System.Windows.Forms.Button();
 			this.labelBackGrad1 = new System.Windows.Forms.Label();
 			this.labelBackgroundGrad2 = new System.Windows.Forms.Label();
 			this.textBackgroundGradColor2 = new System.Windows.Forms.TextBox();
-			this.buttonBackgroundGradColor2 = new System.Windows.Forms.Button();
+			this.buttonBackgroundGradColor1 = new System.Windows.Forms.Button();
 			this.BGStyle_Plain = new System.Windows.Forms.Panel();
 			this.pbColorPicker = new System.Windows.Forms.PictureBox();
 			this.textBackgroundColor = new System.Windows.Forms.TextBox();
@@ -439,7 +439,7 @@ namespace RumpusControl
 			this.labelAutoCompleteTo = new System.Windows.Forms.Label();
 			this.cboAddressNotice = new System.Windows.Forms.ComboBox();
 			this.labelAddressNotice = new System.Windows.Forms.Label();
-			this.cbPickedUpNotice = new System.Windows.Forms.ComboBox();
+			this.cboPickedUpNotice = new System.Windows.Forms.ComboBox();
 			this.labelPickedUpNotice = new System.Windows.Forms.Label();
 			this.buttonFilePickupOptions = new System.Windows.Forms.Button();
 			this.cboDropShipEmail = new System.Windows.Forms.ComboBox();
@@ -858,11 +858,11 @@ namespace RumpusControl
 			this.BGStyle_Gradient.Controls.Add(this.textBackgroundGradColor1);
 			this.BGStyle_Gradient.Controls.Add(this.cboBackgroundGradStyle);
 			this.BGStyle_Gradient.Controls.Add(this.labelBackgroundGradStyle);
-			this.BGStyle_Gradient.Controls.Add(this.buttonBackgroundGradColor1);
+			this.BGStyle_Gradient.Controls.Add(this.buttonBackgroundGradColor2);
 			this.BGStyle_Gradient.Controls.Add(this.labelBackGrad1);
 			this.BGStyle_Gradient.Controls.Add(this.labelBackgroundGrad2);
 			this.BGStyle_Gradient.Controls.Add(this.textBackgroundGradColor2);
-			this.BGStyle_Gradient.Controls.Add(this.buttonBackgroundGradColor2);
+			this.BGStyle_Gradient.Controls.Add(this.buttonBackgroundGradColor1);
 			this.BGStyle_Gradient.Location = new System.Drawing.Point(10, 46);
 			this.BGStyle_Gradient.Name = "BGStyle_Gradient";
 			this.BGStyle_Gradient.Size = new System.Drawing.Size(260, 92);
@@ -921,14 +921,14 @@ namespace RumpusControl
 			this.labelBackgroundGradStyle.TabIndex = 31;
 			this.labelBackgroundGradStyle.Text = "Style:";
 			// 
-			// buttonBackgroundGradColor1
+			// buttonBackgroundGradColor2
 			// 
-			this.buttonBackgroundGradColor1.Location = new System.Drawing.Point(216, 36);
-			this.buttonBackgroundGradColor1.Name = "buttonBackgroundGradColor1";
-			this.buttonBackgroundGradColor1.Size = new System.Drawing.Size(35, 23);
-			this.buttonBackgroundGradColor1.TabIndex = 26;
-			this.buttonBackgroundGradColor1.UseVisualStyleBackColor = true;
-			this.buttonBackgroundGradColor1.Click += new System.EventHandler(this.buttonBackgroundGradColor2_Click);
+			this.buttonBackgroundGradColor2.Location = new System.Drawing.Point(216, 36);
+			this.buttonBackgroundGradColor2.Name = "buttonBackgroundGradColor2";
+			this.buttonBackgroundGradColor2.Size = new System.Drawing.Size(35, 23);
+			this.buttonBackgroundGradColor2.TabIndex = 26;
+			this.buttonBackgroundGradColor2.UseVisualStyleBackColor = true;
+			this.buttonBackgroundGradColor2.Click += new System.EventHandler(this.buttonBackgroundGradColor2_Click);
 			// 
 			// labelBackGrad1
 			// 
@@ -955,14 +955,14 @@ namespace RumpusControl
 			this.textBackgroundGradColor2.Size = new System.Drawing.Size(110, 21);
 			this.textBackgroundGradColor2.TabIndex = 28;
 			// 
-			// buttonBackgroundGradColor2
+			// buttonBackgroundGradColor1
 			// 
-			this.buttonBackgroundGradColor2.Location = new System.Drawing.Point(216, 8);
-			this.buttonBackgroundGradColor2.Name = "buttonBackgroundGradColor2";
-			this.buttonBackgroundGradColor2.Size = new System.Drawing.Size(35, 23);
-			this.buttonBackgroundGradColor2.TabIndex = 29;
-			this.buttonBackgroundGradColor2.UseVisualStyleBackColor = true;
-			this.buttonBackgroundGradColor2.Click += new System.EventHandler(this.buttonBackgroundGradColor1_Click);
+			this.buttonBackgroundGradColor1.Location = new System.Drawing.Point(216, 8);
+			this.buttonBackgroundGradColor1.Name = "buttonBackgroundGradColor1";
+			this.buttonBackgroundGradColor1.Size = new System.Drawing.Size(35, 23);
+			this.buttonBackgroundGradColor1.TabIndex = 29;
+			this.buttonBackgroundGradColor1.UseVisualStyleBackColor = true;
+			this.buttonBackgroundGradColor1.Click += new System.EventHandler(this.buttonBackgroundGradColor1_Click);
 			// 
 			// BGStyle_Plain
 			// 

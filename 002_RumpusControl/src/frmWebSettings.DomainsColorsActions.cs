@@ -50,12 +50,12 @@ namespace RumpusControl
 
         private void buttonEditDomains_Click(object sender, EventArgs e)
         {
-            frmNetworkSettings x = new frmNetworkSettings()
+            frmNetworkSettings networkSettingsForm = new frmNetworkSettings()
             {
                 Tag = "ShowDomains"
             };
-            x.ShowDialog();
-            x.Dispose();
+            networkSettingsForm.ShowDialog();
+            networkSettingsForm.Dispose();
 
             // Domains may have been added or removed; the one shown is chosen again, or Default.
             string domainName = cboDomains.Text;
@@ -126,10 +126,10 @@ namespace RumpusControl
         private void cboWorkspaceStyle_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Index 0 is None, which shows no panel.
-            WSStyle_Plain.Visible = (cboWorkspaceStyle.SelectedIndex == 1);
-            WSStyle_Gradient.Visible = (cboWorkspaceStyle.SelectedIndex == 2);
-            WSStyle_Textured.Visible = (cboWorkspaceStyle.SelectedIndex == 3);
-            WSStyle_Image.Visible = (cboWorkspaceStyle.SelectedIndex == 4);
+            WSStyle_Plain.Visible = (cboWorkspaceStyle.SelectedIndex == BACKGROUND_STYLE_PLAIN);
+            WSStyle_Gradient.Visible = (cboWorkspaceStyle.SelectedIndex == BACKGROUND_STYLE_GRADIENT);
+            WSStyle_Textured.Visible = (cboWorkspaceStyle.SelectedIndex == BACKGROUND_STYLE_TEXTURE);
+            WSStyle_Image.Visible = (cboWorkspaceStyle.SelectedIndex == BACKGROUND_STYLE_IMAGE);
         }
 
         private void cboWorkspaceBorder_SelectedIndexChanged(object sender, EventArgs e)

@@ -1318,7 +1318,7 @@ namespace RumpusControl
             this.gbDropShipping.Controls.Add(this.labelAutoCompleteTo);
             this.gbDropShipping.Controls.Add(this.cboAddressNotice);
             this.gbDropShipping.Controls.Add(this.labelAddressNotice);
-            this.gbDropShipping.Controls.Add(this.cbPickedUpNotice);
+            this.gbDropShipping.Controls.Add(this.cboPickedUpNotice);
             this.gbDropShipping.Controls.Add(this.labelPickedUpNotice);
             this.gbDropShipping.Controls.Add(this.buttonFilePickupOptions);
             this.gbDropShipping.Controls.Add(this.cboDropShipEmail);

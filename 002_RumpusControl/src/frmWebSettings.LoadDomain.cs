@@ -42,19 +42,17 @@ namespace RumpusControl
             cboDateFormat.Items.Add(rightNow.ToString("dd-MM-yyyy"));
 
             //notice and Upload Center from webForms
-            List<String> noticeList = cLib.getNoticeList();
             // The same notice list fills both the drop-ship pickup combo and the file-request
             // combo, so their indexes match.
-            foreach (String v in noticeList)
+            foreach (String notice in cLib.getNoticeList())
             {
-                cbPickedUpNotice.Items.Add(v);
-                cboFRUploadedNotice.Items.Add(v);
+                cboPickedUpNotice.Items.Add(notice);
+                cboFRUploadedNotice.Items.Add(notice);
             }
             //Upload Center
-            List<String> UCForms = cLib.getUploadCenterForms();
-            foreach (String v in UCForms)
+            foreach (String formName in cLib.getUploadCenterForms())
             {
-                cboFRUploadCenterForm.Items.Add(v);
+                cboFRUploadCenterForm.Items.Add(formName);
             }
 
             //A-Go-Go!
@@ -126,19 +124,19 @@ namespace RumpusControl
             this.pbBackgroundAltColor.BackColor = System.Drawing.ColorTranslator.FromHtml(this.textBackgroundAltColor.Text);
             switch (this.currentDomain.backgroundStyle)
             {
-                case 1: //color
+                case VirtualDomains.BACKGROUND_STYLE_PLAIN: //color
                     this.textBackgroundColor.Text = this.currentDomain.backgroundColor1;
                     break;
-                case 2: //gradient -> //file safe
+                case VirtualDomains.BACKGROUND_STYLE_GRADIENT: //gradient -> //file safe
                     this.textBackgroundGradColor1.Text = this.currentDomain.backgroundColor1;
                     this.textBackgroundGradColor2.Text = this.currentDomain.backgroundColor2;
                     this.cboBackgroundGradStyle.SelectedIndex = this.currentDomain.backgroundGradTextureType;
                     break;
-                case 3: //texture
+                case VirtualDomains.BACKGROUND_STYLE_TEXTURE: //texture
                     this.textBGColorTexture.Text = this.currentDomain.backgroundColor1;
                     this.cboBGTexture.SelectedIndex = this.currentDomain.backgroundGradTextureType;
                     break;
-                case 4: //pic
+                case VirtualDomains.BACKGROUND_STYLE_IMAGE: //pic
                     this.textBackgroundAltColor.Text = this.currentDomain.backgroundColor1;
                     this.textBackgroundImage.Text = this.currentDomain.backgroundImage;
                     break;
@@ -190,13 +188,13 @@ namespace RumpusControl
             // were.
             switch (this.currentDomain.thumbnailsEnabled)
             {
-                case 0: 
+                case VirtualDomains.THUMBS_DISABLED:
                     this.rbDisableThumbnail.Checked = true;
                     break;
-                case 1:
+                case VirtualDomains.THUMBS_ENABLED:
                     this.rbMarkedFolderThumbnails.Checked = true;
                     break;
-                case 2:
+                case VirtualDomains.THUMBS_ALWAYS:
                     this.rbAllFoldersThumbnails.Checked = true;
                     break;
             }
@@ -238,16 +236,16 @@ namespace RumpusControl
             //After Files have been uploaded
             switch (currentDomain.inDDUpsUploadOptionAct)
             {
-                case 2: //also account for xml
+                case VirtualDomains.DD_UPLOAD_OPT_SELECT_BOX: //also account for xml
                     this.cboUploadedFilesOption.SelectedIndex = 0; //wow.  This one was confusing as eff
                     break;
-                case 1:
+                case VirtualDomains.DD_UPLOAD_OPT_HELP_TIP:
                     this.cboUploadedFilesOption.SelectedIndex = 1;
                     break;
-                case 3:
+                case VirtualDomains.DD_UPLOAD_OPT_DNDONLY_BOX:
                     this.cboUploadedFilesOption.SelectedIndex = 2;
                     break;
-                case 0:
+                case VirtualDomains.DD_UPLOAD_OPT_DND_BOX:
                     this.cboUploadedFilesOption.SelectedIndex = 0;
                     break;
                 default:
@@ -337,7 +335,7 @@ namespace RumpusControl
             //Browser View
             if (this.currentDomain.WFMIncludeAccountInfoLink) { cbIncludeUserStats.Checked = true; } else { cbIncludeUserStats.Checked = false; }
             // Search types above 1 show as the first entry.
-            if (this.currentDomain.searchType > 1) { this.cboSearch.SelectedIndex = 0; } else { this.cboSearch.SelectedIndex = this.currentDomain.searchType; }
+            if (this.currentDomain.searchType > VirtualDomains.SEARCH_BY_NAME) { this.cboSearch.SelectedIndex = 0; } else { this.cboSearch.SelectedIndex = this.currentDomain.searchType; }
             if (this.currentDomain.instantAccessEnabled) { cbEnableInstantBookmarks.Checked = true; } else { cbEnableInstantBookmarks.Checked = false; }
             this.textInstantAccessURLExpireDays.Text = this.currentDomain.instantAccessExpDays.ToString();
             this.textCWFileNamePixels.Text = this.currentDomain.widthFilenameCol.ToString();
@@ -375,7 +373,7 @@ namespace RumpusControl
             this.includeDSHistory.Checked = this.currentDomain.dsIncludeHistory;
             // An empty notice selects the first list entry. When the stored name isn't in the
             // list, FindString returns -1 and the combo ends up with no selection.
-            if (this.currentDomain.dsPickupNotice == "") { this.cbPickedUpNotice.SelectedIndex = 0; } else { this.cbPickedUpNotice.SelectedIndex = this.cbPickedUpNotice.FindString(this.currentDomain.dsPickupNotice); } //attempting to fix a bug, if notice is excluded
+            if (this.currentDomain.dsPickupNotice == "") { this.cboPickedUpNotice.SelectedIndex = 0; } else { this.cboPickedUpNotice.SelectedIndex = this.cboPickedUpNotice.FindString(this.currentDomain.dsPickupNotice); } //attempting to fix a bug, if notice is excluded
             this.cboAddressNotice.SelectedIndex = this.currentDomain.dsPUNoticeOpt;
 
             this.cboFileRequestEmail.SelectedIndex = this.currentDomain.frSendURLOpt;
@@ -470,16 +468,16 @@ namespace RumpusControl
             //11 Header
             switch (this.currentDomain.layoutHeaderOpt)
             {
-                case 2: //account for xml
+                case VirtualDomains.LH_BOX: //account for xml
                     this.rbHeaderRoundedBox.Checked = true;
                     break;
-                case 1:
+                case VirtualDomains.LH_FULL:
                     this.rbHeaderFullBar.Checked = true;
                     break;
-                case 3:
+                case VirtualDomains.LH_LOGO:
                     this.rbHeaderCenteredLogo.Checked = true;
                     break;
-                case 0:
+                case VirtualDomains.LH_NONE:
                     this.rbHeaderNone.Checked = true;
                     break;
             }
@@ -493,12 +491,12 @@ namespace RumpusControl
             // other types the 0 defaults remain.
             this.LS_Size.SelectedIndex = 0;
             this.LS_Height.Text = "0";
-            if ((this.currentDomain.layoutHeaderLeftType == 1) || (this.currentDomain.layoutHeaderLeftType == 2))
+            if ((this.currentDomain.layoutHeaderLeftType == VirtualDomains.LH_TYPE_TEXT) || (this.currentDomain.layoutHeaderLeftType == VirtualDomains.LH_TYPE_USER))
             {
                 // Size indexes outside 0 to 4 are ignored and keep index 0.
                 if ((this.currentDomain.layoutHeaderLeftSize >= 0) && (this.currentDomain.layoutHeaderLeftSize < 5)) { this.LS_Size.SelectedIndex = this.currentDomain.layoutHeaderLeftSize; }
             }
-            else if (this.currentDomain.layoutHeaderLeftType == 0)
+            else if (this.currentDomain.layoutHeaderLeftType == VirtualDomains.LH_TYPE_LOGO)
             {
                 this.LS_Height.Text = this.currentDomain.layoutHeaderLeftSize.ToString();
             }
@@ -508,11 +506,11 @@ namespace RumpusControl
             this.RS_LinkURL.Text = this.currentDomain.layoutHeaderRightLink;
             this.RS_Size.SelectedIndex = 0;
             this.RS_Height.Text = "0";
-            if ((this.currentDomain.layoutHeaderRightType == 1) || (this.currentDomain.layoutHeaderRightType == 2))
+            if ((this.currentDomain.layoutHeaderRightType == VirtualDomains.LH_TYPE_TEXT) || (this.currentDomain.layoutHeaderRightType == VirtualDomains.LH_TYPE_USER))
             {
                 if ((this.currentDomain.layoutHeaderRightSize >= 0) && (this.currentDomain.layoutHeaderRightSize < 5)) { this.RS_Size.SelectedIndex = this.currentDomain.layoutHeaderRightSize; }
             }
-            else if (this.currentDomain.layoutHeaderRightType == 0)
+            else if (this.currentDomain.layoutHeaderRightType == VirtualDomains.LH_TYPE_LOGO)
             {
                 this.RS_Height.Text = this.currentDomain.layoutHeaderRightSize.ToString();
             }
@@ -522,11 +520,11 @@ namespace RumpusControl
             this.C_LinkURL.Text = this.currentDomain.layoutHeaderCenterLink;
             this.C_Size.SelectedIndex = 0;
             this.C_Height.Text = "0";
-            if ((this.currentDomain.layoutHeaderCenterType == 1) || (this.currentDomain.layoutHeaderCenterType == 2))
+            if ((this.currentDomain.layoutHeaderCenterType == VirtualDomains.LH_TYPE_TEXT) || (this.currentDomain.layoutHeaderCenterType == VirtualDomains.LH_TYPE_USER))
             {
                 if ((this.currentDomain.layoutHeaderCenterSize >= 0) && (this.currentDomain.layoutHeaderCenterSize < 5)) { this.C_Size.SelectedIndex = this.currentDomain.layoutHeaderCenterSize; }
             }
-            else if (this.currentDomain.layoutHeaderCenterType == 0)
+            else if (this.currentDomain.layoutHeaderCenterType == VirtualDomains.LH_TYPE_LOGO)
             {
                 this.C_Height.Text = this.currentDomain.layoutHeaderCenterSize.ToString();
             }
@@ -546,7 +544,7 @@ namespace RumpusControl
             //12 Links
 
             //update v11.1
-            if (this.currentDomain.actionsMenuType > 1) { this.currentDomain.actionsMenuType = 1; }
+            if (this.currentDomain.actionsMenuType > VirtualDomains.ACTION_MENU_POPUP) { this.currentDomain.actionsMenuType = VirtualDomains.ACTION_MENU_POPUP; }
             this.cboFAAllOther.SelectedIndex = this.currentDomain.actionsMenuType;
 
             //left click/show all

@@ -111,7 +111,7 @@ namespace RumpusControl
 				VirtualDomains.DomainRec tmpDomain = new VirtualDomains.DomainRec();
 				Common lCom = new RumpusControl.Common();
 				string returnMessage = "";
-				int alertLevel = 0;
+				int replyLength = 0;
 
 				// The defaults are set before loading, so any field missing from the file keeps
 				// its default value.
@@ -127,7 +127,7 @@ namespace RumpusControl
 				tmpDomain.basketCanDownload = bDownloadBasket;
 
 				// The server is told to reload the domain so it picks up the new basket settings.
-				lCom.RCTL_Command("reloaddomain " + cboDomains.Text, ref returnMessage, alertLevel);
+				lCom.RCTL_Command("reloaddomain " + cboDomains.Text, ref returnMessage, replyLength);
 
 			}
 			lfrmBasketOptions.Dispose();
@@ -201,7 +201,7 @@ namespace RumpusControl
 			// Indexes 3 and above are the button styles, which use a colour and sizes. Lower
 			// indexes use the border and two background colours, so each group is hidden when the
 			// other is shown.
-			if (cboDisplayActions.SelectedIndex >= 3)
+			if (cboDisplayActions.SelectedIndex >= VirtualDomains.LA_STYLE_BUTTONS)
 			{
 				buttonStyleLabel1.Show();
 				buttonStyleLabel2.Show();
@@ -300,7 +300,7 @@ namespace RumpusControl
 			{
 				// Index 0 is an image with a height in pixels, 1 is text with a size, 2 has a size
 				// only, and 3 has no link URL.
-				case 0:
+				case VirtualDomains.LH_TYPE_LOGO:
 					LSLabel_Image.Show();
 					LSLabel_Pixels.Show();
 					LSLabel_Height.Show();
@@ -308,17 +308,17 @@ namespace RumpusControl
 					LS_Height.Show();
 					pbHeaderLeftLogo.Show();
 					break;
-				case 1:
+				case VirtualDomains.LH_TYPE_TEXT:
 					LSLabel_Text.Show();
 					LSLabel_Size.Show();
 					LS_Size.Show();
 					textHeaderLeftText.Show();
 					break;
-				case 2:
+				case VirtualDomains.LH_TYPE_USER:
 					LSLabel_Size.Show();
 					LS_Size.Show();
 					break;
-				case 3:
+				case VirtualDomains.LH_TYPE_NONE:
 					LSLabel_LinkURL.Hide();
 					LS_LinkURL.Hide();
 					break;
@@ -341,7 +341,7 @@ namespace RumpusControl
 
 			switch (layoutHeaderType_R.SelectedIndex)
 			{
-				case 0:
+				case VirtualDomains.LH_TYPE_LOGO:
 					RSLabel_Image.Show();
 					RSLabel_Pixels.Show();
 					RSLabel_Height.Show();
@@ -349,17 +349,17 @@ namespace RumpusControl
 					RS_Height.Show();
 					pbHeaderRightLogo.Show();
 					break;
-				case 1:
+				case VirtualDomains.LH_TYPE_TEXT:
 					RSLabel_Text.Show();
 					RSLabel_Size.Show();
 					RS_Size.Show();
 					textHeaderRightText.Show();
 					break;
-				case 2:
+				case VirtualDomains.LH_TYPE_USER:
 					RSLabel_Size.Show();
 					RS_Size.Show();
 					break;
-				case 3:
+				case VirtualDomains.LH_TYPE_NONE:
 					RSLabel_LinkURL.Hide();
 					RS_LinkURL.Hide();
 					break;
@@ -382,7 +382,7 @@ namespace RumpusControl
 
 			switch (layoutHeaderType_C.SelectedIndex)
 			{
-				case 0:
+				case VirtualDomains.LH_TYPE_LOGO:
 					CLabel_Image.Show();
 					CLabel_Pixels.Show();
 					CLabel_Height.Show();
@@ -390,17 +390,17 @@ namespace RumpusControl
 					C_Height.Show();
 					pbHeaderCenterLogo.Show();
 					break;
-				case 1:
+				case VirtualDomains.LH_TYPE_TEXT:
 					CLabel_Text.Show();
 					CLabel_Size.Show();
 					C_Size.Show();
 					textHeaderCenterText.Show();
 					break;
-				case 2:
+				case VirtualDomains.LH_TYPE_USER:
 					CLabel_Size.Show();
 					C_Size.Show();
 					break;
-				case 3:
+				case VirtualDomains.LH_TYPE_NONE:
 				default:
 					CLabel_LinkURL.Hide();
 					C_LinkURL.Hide();
@@ -577,7 +577,7 @@ namespace RumpusControl
 			{
 				cboFAFolders.SelectedIndex = 0;
 				cboFAFolders.Enabled = false;
-				cboFAAllOther.SelectedIndex = 1;
+				cboFAAllOther.SelectedIndex = VirtualDomains.ACTION_MENU_POPUP;
 				cboFAAllOther.Enabled = false;
 			}
 			else

@@ -43,11 +43,11 @@ namespace RumpusControl
             // matches.
             switch (cboBackgroundStyle.SelectedIndex + 1)
             {
-                case 1:
+                case VirtualDomains.BACKGROUND_STYLE_PLAIN:
                     // Plain Color
                     currentDomain.backgroundColor1 = textBackgroundColor.Text;
                     break;
-                case 2:
+                case VirtualDomains.BACKGROUND_STYLE_GRADIENT:
                     // Gradient
                     currentDomain.backgroundColor1 = textBackgroundGradColor1.Text;
                     currentDomain.backgroundColor2 = textBackgroundGradColor2.Text;
@@ -55,12 +55,12 @@ namespace RumpusControl
                     // overwrites the other's saved choice.
                     currentDomain.backgroundGradTextureType = cboBackgroundGradStyle.SelectedIndex;
                     break;
-                case 3:
+                case VirtualDomains.BACKGROUND_STYLE_TEXTURE:
                     // Texture
                     currentDomain.backgroundColor1 = textBGColorTexture.Text;
                     currentDomain.backgroundGradTextureType = cboBGTexture.SelectedIndex;
                     break;
-                case 4:
+                case VirtualDomains.BACKGROUND_STYLE_IMAGE:
                     // Image
                     currentDomain.backgroundColor1 = textBackgroundAltColor.Text;
                     currentDomain.backgroundImage = textBackgroundImage.Text;
@@ -76,26 +76,26 @@ namespace RumpusControl
             // whatever style is chosen.
             switch (cboWorkspaceStyle.SelectedIndex)
             {
-                case 0:
+                case VirtualDomains.BACKGROUND_STYLE_NONE:
                     // None
                     break;
-                case 1:
+                case VirtualDomains.BACKGROUND_STYLE_PLAIN:
                     // Plain Color
                     currentDomain.workspaceColor1 = textWorkspacePlainColor.Text;
                     break;
-                case 2:
+                case VirtualDomains.BACKGROUND_STYLE_GRADIENT:
                     // Gradient
                     currentDomain.workspaceColor1 = textWorkspaceGradColor1.Text;
                     currentDomain.workspaceColor2 = textWorkspaceGradColor2.Text;
                     // Gradient and texture share workspaceGradTextureType, as with the background.
                     currentDomain.workspaceGradTextureType = cboWorkspaceGradStyle.SelectedIndex;
                     break;
-                case 3:
+                case VirtualDomains.BACKGROUND_STYLE_TEXTURE:
                     // Texture
                     currentDomain.workspaceColor1 = textWorkspaceTextureColor.Text;
                     currentDomain.workspaceGradTextureType = cboWorkspaceTexture.SelectedIndex;
                     break;
-                case 4:
+                case VirtualDomains.BACKGROUND_STYLE_IMAGE:
                     // Image
                     currentDomain.workspaceColor1 = textWorkspaceImageAltColor.Text;
                     currentDomain.workspaceImage = textWorkspaceImage.Text;
@@ -117,15 +117,15 @@ namespace RumpusControl
             {
                 // Thumbnail mode: 0 disabled, 1 marked folders only, 2 all folders. If none of the
                 // three radio buttons is checked the stored value stays as it was.
-                currentDomain.thumbnailsEnabled = 0;
+                currentDomain.thumbnailsEnabled = VirtualDomains.THUMBS_DISABLED;
             }
             else if (rbMarkedFolderThumbnails.Checked)
             {
-                currentDomain.thumbnailsEnabled = 1;
+                currentDomain.thumbnailsEnabled = VirtualDomains.THUMBS_ENABLED;
             }
             else if (rbAllFoldersThumbnails.Checked)
             {
-                currentDomain.thumbnailsEnabled = 2;
+                currentDomain.thumbnailsEnabled = VirtualDomains.THUMBS_ALWAYS;
             }
 
             /* Interface Settings */
@@ -210,13 +210,13 @@ namespace RumpusControl
             switch (cboUploadedFilesOption.SelectedIndex)
             {
                 case 0:
-                    currentDomain.inDDUpsUploadOptionAct = 2;
+                    currentDomain.inDDUpsUploadOptionAct = VirtualDomains.DD_UPLOAD_OPT_SELECT_BOX;
                     break;
                 case 1:
-                    currentDomain.inDDUpsUploadOptionAct = 1;
+                    currentDomain.inDDUpsUploadOptionAct = VirtualDomains.DD_UPLOAD_OPT_HELP_TIP;
                     break;
                 case 2:
-                    currentDomain.inDDUpsUploadOptionAct = 3;
+                    currentDomain.inDDUpsUploadOptionAct = VirtualDomains.DD_UPLOAD_OPT_DNDONLY_BOX;
                     break;
             }
 
@@ -236,11 +236,11 @@ namespace RumpusControl
             if (chkDialogsHaveShadows.Checked)
             {
                 // Stored as an integer, so checked gives 1 and unchecked gives 0.
-                currentDomain.dialogsHaveShadows = Convert.ToInt32(true);
+                currentDomain.dialogsHaveShadows = VirtualDomains.DUSTYLE_ENABLE;
             }
             else
             {
-                currentDomain.dialogsHaveShadows = Convert.ToInt32(false);
+                currentDomain.dialogsHaveShadows = VirtualDomains.DUSTYLE_DISABLE;
             }
 
             /*Button Styles */
@@ -358,7 +358,7 @@ namespace RumpusControl
             currentDomain.dsIncludeCC = cbIncludeCCOption.Checked;
             currentDomain.dsIncludeHistory = includeDSHistory.Checked;
             currentDomain.dsSendURLOpt = cboDropShipEmail.SelectedIndex;
-            currentDomain.dsPickupNotice = cbPickedUpNotice.Text;
+            currentDomain.dsPickupNotice = cboPickedUpNotice.Text;
             currentDomain.dsPUNoticeOpt = cboAddressNotice.SelectedIndex;
 
             /* File Requests */
@@ -453,19 +453,19 @@ namespace RumpusControl
             /* Save Header Options */
             if (rbHeaderRoundedBox.Checked)
             {
-                currentDomain.layoutHeaderOpt = 2;
+                currentDomain.layoutHeaderOpt = VirtualDomains.LH_BOX;
             }
             if (rbHeaderFullBar.Checked)
             {
-                currentDomain.layoutHeaderOpt = 1;
+                currentDomain.layoutHeaderOpt = VirtualDomains.LH_FULL;
             }
             if (rbHeaderCenteredLogo.Checked)
             {
-                currentDomain.layoutHeaderOpt = 3;
+                currentDomain.layoutHeaderOpt = VirtualDomains.LH_LOGO;
             }
             if (rbHeaderNone.Checked)
             {
-                currentDomain.layoutHeaderOpt = 0;
+                currentDomain.layoutHeaderOpt = VirtualDomains.LH_NONE;
             }
 
             currentDomain.layoutHeaderPattern = cboHeaderBackPattern.SelectedIndex;
@@ -480,12 +480,12 @@ namespace RumpusControl
             // stores 0. The same rule is used for the right and centre sections below.
             switch (layoutHeaderType_L.SelectedIndex)
             {
-                case 0:
+                case VirtualDomains.LH_TYPE_LOGO:
                     currentDomain.layoutHeaderLeftSize = int.Parse(LS_Height.Text);
 
                     break;
-                case 1:
-                case 2:
+                case VirtualDomains.LH_TYPE_TEXT:
+                case VirtualDomains.LH_TYPE_USER:
                     currentDomain.layoutHeaderLeftSize = LS_Size.SelectedIndex;
                     break;
                 default:
@@ -501,12 +501,12 @@ namespace RumpusControl
             // Same size rule as the left section.
             switch (layoutHeaderType_R.SelectedIndex)
             {
-                case 0:
+                case VirtualDomains.LH_TYPE_LOGO:
                     currentDomain.layoutHeaderRightSize = int.Parse(RS_Height.Text);
 
                     break;
-                case 1:
-                case 2:
+                case VirtualDomains.LH_TYPE_TEXT:
+                case VirtualDomains.LH_TYPE_USER:
                     currentDomain.layoutHeaderRightSize = RS_Size.SelectedIndex;
                     break;
                 default:
@@ -522,12 +522,12 @@ namespace RumpusControl
             // Same size rule as the left section.
             switch (layoutHeaderType_C.SelectedIndex)
             {
-                case 0:
+                case VirtualDomains.LH_TYPE_LOGO:
                     currentDomain.layoutHeaderCenterSize = int.Parse(C_Height.Text);
 
                     break;
-                case 1:
-                case 2:
+                case VirtualDomains.LH_TYPE_TEXT:
+                case VirtualDomains.LH_TYPE_USER:
                     currentDomain.layoutHeaderCenterSize = C_Size.SelectedIndex;
                     break;
                 default:
@@ -625,12 +625,12 @@ namespace RumpusControl
         private void setButtonImage(ref RadioButton rButton)
         {
             // A null Tag throws here, because ToString is called on it.
-            string[] dummy = rButton.Tag.ToString().Split(new char[] { '|' });
-            int t = int.Parse(dummy[0]);
-            int s = int.Parse(dummy[1]);
-            int c = int.Parse(dummy[2]);
+            string[] tagParts = rButton.Tag.ToString().Split(new char[] { '|' });
+            int actType = int.Parse(tagParts[0]);
+            int slot = int.Parse(tagParts[1]);
+            int icon = int.Parse(tagParts[2]);
 
-            switch (c)
+            switch (icon)
             {
                 case 0:
                     rButton.Image = Properties.Resources._0_x1;
@@ -753,12 +753,12 @@ namespace RumpusControl
         private void pbMessages_Click(object sender, EventArgs e)
         {
             // The messages dialog gets the selected domain name through its Tag.
-            frmMessages x = new frmMessages()
+            frmMessages messagesForm = new frmMessages()
             {
                 Tag = cboDomains.Text
             };
-            x.ShowDialog();
-            x.Dispose();
+            messagesForm.ShowDialog();
+            messagesForm.Dispose();
             return;
 
         }
@@ -802,10 +802,10 @@ namespace RumpusControl
 
         private void buttonMutilFileHelp_Click(object sender, EventArgs e)
         {
-            frmUploadHelp x = new frmUploadHelp();
-            x.Tag = cboDomains.Text;
-            x.ShowDialog();
-            x.Dispose();
+            frmUploadHelp uploadHelpForm = new frmUploadHelp();
+            uploadHelpForm.Tag = cboDomains.Text;
+            uploadHelpForm.ShowDialog();
+            uploadHelpForm.Dispose();
         }
 
         private void Header_UpdateOpts(object sender, EventArgs e)

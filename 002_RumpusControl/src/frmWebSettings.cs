@@ -263,7 +263,7 @@ namespace RumpusControl
         private Label labelAutoCompleteTo;
         private ComboBox cboAddressNotice;
         private Label labelAddressNotice;
-        private ComboBox cbPickedUpNotice;
+        private ComboBox cboPickedUpNotice;
         private Label labelPickedUpNotice;
         private Button buttonFilePickupOptions;
         private TextBox textFileRequestDaysValid;
@@ -565,11 +565,11 @@ namespace RumpusControl
         private TextBox textBackgroundGradColor1;
         private ComboBox cboBackgroundGradStyle;
         private Label labelBackgroundGradStyle;
-        private Button buttonBackgroundGradColor1;
+        private Button buttonBackgroundGradColor2;
         private Label labelBackGrad1;
         private Label labelBackgroundGrad2;
         private TextBox textBackgroundGradColor2;
-        private Button buttonBackgroundGradColor2;
+        private Button buttonBackgroundGradColor1;
         private Panel BGStyle_Plain;
         private PictureBox pbColorPicker;
         private TextBox textBackgroundColor;
