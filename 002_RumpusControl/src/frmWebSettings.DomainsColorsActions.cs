@@ -157,7 +157,8 @@ namespace RumpusControl
         }
 
         /// <summary>
-        /// Repaints the swatch once the box holds a full "#RRGGBB", as the other TextChanged previews do.
+        /// Repaints the swatch once the box holds a full "#RRGGBB", so partial input such as "#1A"
+        /// is never passed to ColorTranslator.FromHtml.
         /// </summary>
         private void showColor(TextBox box, PictureBox swatch)
         {

@@ -9,54 +9,31 @@ namespace RumpusControl
 	{
 		private void textButtonLabelText_TextChanged(object sender, EventArgs e)
 		{
-			// The preview updates only once the text has the full "#RRGGBB" form, so partial input
-			// such as "#1A" is never passed to ColorTranslator.FromHtml.
-			if (Common.IsHtmlColor(textButtonLabelText.Text))
-			{
-				pbButtonLabelText.BackColor = ColorTranslator.FromHtml(textButtonLabelText.Text);
-			}
+			showColor(textButtonLabelText, pbButtonLabelText);
 		}
 		private void textButtonHighlight_TextChanged(object sender, EventArgs e)
 		{
-			if (Common.IsHtmlColor(textButtonHighlight.Text))
-			{
-				pbButtonHighlight.BackColor = ColorTranslator.FromHtml(textButtonHighlight.Text);
-			}
+			showColor(textButtonHighlight, pbButtonHighlight);
 		}
 		private void textProgressBorder_TextChanged(object sender, EventArgs e)
 		{
-			if (Common.IsHtmlColor(textProgressBorder.Text))
-			{
-				pbProgressBorder.BackColor = ColorTranslator.FromHtml(textProgressBorder.Text);
-			}
+			showColor(textProgressBorder, pbProgressBorder);
 		}
 		private void textProgressBackground_TextChanged(object sender, EventArgs e)
 		{
-			if (Common.IsHtmlColor(textProgressBackground.Text))
-			{
-				pbProgressBackground.BackColor = ColorTranslator.FromHtml(textProgressBackground.Text);
-			}
+			showColor(textProgressBackground, pbProgressBackground);
 		}
 		private void textProgressBarLeft_TextChanged(object sender, EventArgs e)
 		{
-			if (Common.IsHtmlColor(textProgressBarLeft.Text))
-			{
-				pbProgressBarLeft.BackColor = ColorTranslator.FromHtml(textProgressBarLeft.Text);
-			}
+			showColor(textProgressBarLeft, pbProgressBarLeft);
 		}
 		private void textProgressBarRight_TextChanged(object sender, EventArgs e)
 		{
-			if (Common.IsHtmlColor(textProgressBarRight.Text))
-			{
-				pbProgressBarRight.BackColor = ColorTranslator.FromHtml(textProgressBarRight.Text);
-			}
+			showColor(textProgressBarRight, pbProgressBarRight);
 		}
 		private void textProgressText_TextChanged(object sender, EventArgs e)
 		{
-			if (Common.IsHtmlColor(textProgressText.Text))
-			{
-				pbProgressText.BackColor = ColorTranslator.FromHtml(textProgressText.Text);
-			}
+			showColor(textProgressText, pbProgressText);
 		}
 
 		/// <summary>
@@ -65,10 +42,7 @@ namespace RumpusControl
 		/// </summary>
 		private void textThumbnailHighlightColor_TextChanged(object sender, EventArgs e)
 		{
-			if (Common.IsHtmlColor(textThumbnailHighlightColor.Text))
-			{
-				pbThumbnailColor.BackColor = ColorTranslator.FromHtml(textThumbnailHighlightColor.Text);
-			}
+			showColor(textThumbnailHighlightColor, pbThumbnailColor);
 		}
 
 
