@@ -286,21 +286,9 @@ namespace RumpusControl
                             {
                                 formFieldTextColor.Text = "#000000";
                             }
-                            // ColorTranslator.FromHtml throws on text it cannot parse, so a
-                            // malformed color value in the file leaves its swatch unpainted and
-                            // the dialog opens to correct it.
-                            if (Common.IsHtmlColor(formBorderColor.Text))
-                            {
-                                picboxBorderColor.BackColor = ColorTranslator.FromHtml(formBorderColor.Text);
-                            }
-                            if (Common.IsHtmlColor(formBackgroundColor.Text))
-                            {
-                                picboxBackgroundColor.BackColor = ColorTranslator.FromHtml(formBackgroundColor.Text);
-                            }
-                            if (Common.IsHtmlColor(formFieldTextColor.Text))
-                            {
-                                picboxFieldTextColor.BackColor = ColorTranslator.FromHtml(formFieldTextColor.Text);
-                            }
+                            // Each box's TextChanged handler paints its swatch, and leaves it
+                            // unpainted for a malformed color value in the file, so the dialog
+                            // still opens to correct it.
                             // Read in the field lines that follow.
                             i++;
                             while (i < lines.Length)
